@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+using Stores;
+
+namespace RENNOTIA.Foundation.Slot.Hydra.Clue2
+{
+    public class Prizes
+    {
+        public Prizes()
+        {
+        }
+
+        /// <summary>
+        /// Jagged array, so each row may hold a different number of prize texts; stays null until
+        /// assigned.
+        /// </summary>
+        public String[][] sPrizeStringArray { get; set; }
+    }
+}

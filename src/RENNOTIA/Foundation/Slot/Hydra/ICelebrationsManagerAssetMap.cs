@@ -1,0 +1,12 @@
+using UnityEngine;
+using PixelLib.NGUI;
+
+namespace RENNOTIA.Foundation.Slot.Hydra {
+	public interface ICelebrationsManagerAssetMap {
+		/// <summary>
+		/// Jagged array: each inner array can hold a different number of voice samples.
+		/// </summary>
+		PhantomSample[][] GetCelebrationVoiceSamples ();
+		PhantomSample[] GetCelebrationWinSamples ();
+	}
+}
