@@ -1,0 +1,54 @@
+// Stands in for the Unity engine: the running application, its log, time, screen and input, set by the host.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public static class Application
+	{
+		public static string identifier = "com.example.app";
+
+		/// <summary>Every URL the code asked to open, in order.</summary>
+		public static readonly List<string> openedURLs = new List<string>();
+
+		public static void OpenURL(string url)
+		{
+			openedURLs.Add(url);
+			Debug.Log("OpenURL " + url);
+		}
+	}
+
+	public static class Debug
+	{
+		public static void Log(object message) { System.Console.WriteLine(message); }
+	}
+
+	public static class Time
+	{
+		public static float time { get; set; }
+
+		public static float deltaTime { get; set; }
+	}
+
+	public static class Screen
+	{
+		public static int width { get; set; } = 1920;
+
+		public static int height { get; set; } = 1080;
+	}
+
+	public static class Input
+	{
+		public static Vector3 mousePosition { get; set; }
+
+		/// <summary>Buttons held this frame, and those pressed or released this frame, as the host sets them.</summary>
+		public static bool[] buttonHeld = new bool[3];
+		public static bool[] buttonDown = new bool[3];
+		public static bool[] buttonUp = new bool[3];
+
+		public static bool GetMouseButton(int button) { return buttonHeld[button]; }
+
+		public static bool GetMouseButtonDown(int button) { return buttonDown[button]; }
+
+		public static bool GetMouseButtonUp(int button) { return buttonUp[button]; }
+	}
+}
