@@ -28,6 +28,7 @@ namespace Example
 				}
 				Time.deltaTime = FrameSeconds;
 				Time.time += FrameSeconds;
+				LeanTween.update();
 			}
 		}
 	}

@@ -1,6 +1,4 @@
 using UnityEngine;
-using RENNOTIA.Foundation.Web;
-using RENNOTIA.Foundation.Slot.Engine;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.BladeHD.RubyStarHD {
     /// <summary>

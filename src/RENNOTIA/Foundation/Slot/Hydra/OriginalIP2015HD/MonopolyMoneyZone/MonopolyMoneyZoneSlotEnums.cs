@@ -1,5 +1,4 @@
 using UnityEngine;
-using RENNOTIA.Foundation.Framework;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.MonopolyMoneyZone {
 	/// <summary>

@@ -1,9 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using SpinCycle;
-using DdbData;
-using DdbManagers;
-using DdbReporting;
 
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.BettyBoopFortuneTeller

@@ -1,0 +1,7 @@
+// Stands in for the Unity engine: web requests.
+namespace UnityEngine.Networking
+{
+	public class UnityWebRequest
+	{
+	}
+}
