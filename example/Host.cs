@@ -31,5 +31,17 @@ namespace Example
 				LeanTween.update();
 			}
 		}
+
+		/// <summary>The application loses or regains focus: every live object hears it.</summary>
+		public static void ApplicationFocus(bool focus)
+		{
+			foreach (GameObject gameObject in Object.FindObjectsOfType<GameObject>())
+			{
+				if (gameObject.activeInHierarchy)
+				{
+					gameObject.SendMessage("OnApplicationFocus", focus);
+				}
+			}
+		}
 	}
 }
