@@ -28,6 +28,19 @@ namespace Example
 				}
 				Time.deltaTime = FrameSeconds;
 				Time.time += FrameSeconds;
+				LeanTween.update();
+			}
+		}
+
+		/// <summary>The application loses or regains focus: every live object hears it.</summary>
+		public static void ApplicationFocus(bool focus)
+		{
+			foreach (GameObject gameObject in Object.FindObjectsOfType<GameObject>())
+			{
+				if (gameObject.activeInHierarchy)
+				{
+					gameObject.SendMessage("OnApplicationFocus", focus);
+				}
 			}
 		}
 	}
