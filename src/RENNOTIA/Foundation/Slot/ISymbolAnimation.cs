@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RENNOTIA.Extensions;
 using UnityEngine;
 
 namespace RENNOTIA.Foundation.Slot

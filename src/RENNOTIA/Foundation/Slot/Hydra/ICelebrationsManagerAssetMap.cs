@@ -1,5 +1,4 @@
 using UnityEngine;
-using PixelLib.NGUI;
 
 namespace RENNOTIA.Foundation.Slot.Hydra {
 	public interface ICelebrationsManagerAssetMap {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using RENNOTIA.Extensions;
 
 namespace RENNOTIA.Foundation.Slot.Hydra {
 	public interface IWinstack {

@@ -1,6 +1,4 @@
-using RENNOTIA.Foundation.Assets;
 using RENNOTIA.Foundation.SlotGameCore;
-using RENNOTIA.Foundation.SlotGameCore.Graphics;
 using UnityEngine;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Clue2

@@ -1,4 +1,3 @@
-using RENNOTIA.Foundation.Assets;
 using RENNOTIA.Foundation.SlotGameCore;
 using UnityEngine;
 using UnityEngine.UI;

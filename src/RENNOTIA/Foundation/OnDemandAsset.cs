@@ -1,0 +1,7 @@
+namespace RENNOTIA.Foundation
+{
+	public class OnDemandAsset
+	{
+		public delegate void OnDemandError(OnDemandErrorCodes eErrorCode);
+	}
+}

@@ -1,0 +1,6 @@
+namespace RENNOTIA.Foundation
+{
+	public class OnDemandPathSettings
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RENNOTIA.Foundation.Slot.Hydra
+{
+	public class OriginalIPSlotCelebrationsSample
+	{
+	}
+}

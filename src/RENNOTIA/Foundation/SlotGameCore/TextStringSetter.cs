@@ -1,0 +1,6 @@
+namespace RENNOTIA.Foundation.SlotGameCore
+{
+	public class TextStringSetter
+	{
+	}
+}
