@@ -6,5 +6,17 @@ namespace Solmevio
 	public static class PlayerInfo
 	{
 		public static long Credits { get; set; }
+
+		/// <summary>
+		/// A guest plays without an account; the server does not keep a guest's bankroll.
+		/// </summary>
+		public static bool IsGuest { get; set; }
+
+		public static int PlayerID { get; set; }
+
+		public static void UpdateWithGuestPurchase(long credits)
+		{
+			Credits += credits;
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.Purchasing;
 
 namespace Solmevio
 {
@@ -35,6 +36,21 @@ namespace Solmevio
 		public static void TrackRateUsNegativeNoFeedback()
 		{
 			Track("rate_us_negative_no_feedback");
+		}
+
+		public static void UpdateBankroll(long credits)
+		{
+			Track("bankroll credits=" + credits);
+		}
+
+		public static void TrackPurchaseSuccess(CasinoStoreRecieptUser user, BuyCreditsDisplayReason reason, StoreProduct product, StoreInfo storeInfo, string gameName, string transactionId)
+		{
+			Track("purchase_success product=" + product.id + " credits=" + product.TotalCredits + " reason=" + reason + " game=" + gameName + " transaction=" + transactionId + (user != null ? " user=" + user.id : ""));
+		}
+
+		public static void TrackPurchaseFailure(BuyCreditsDisplayReason reason, PurchaseFailureReason failureReason, StoreProduct product, StoreInfo storeInfo, string gameName, string transactionId)
+		{
+			Track("purchase_failure product=" + product.id + " failure=" + failureReason + " reason=" + reason + " game=" + gameName + " transaction=" + transactionId);
 		}
 
 		private static void Track(string eventText)

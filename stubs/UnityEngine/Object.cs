@@ -47,5 +47,10 @@ namespace UnityEngine
 			}
 			throw new System.NotSupportedException("Instantiate clones GameObjects only");
 		}
+
+		/// <summary>The host loads one scene only, so every object already outlives its scene.</summary>
+		public static void DontDestroyOnLoad(Object target)
+		{
+		}
 	}
 }

@@ -1,0 +1,7 @@
+namespace Solmevio
+{
+	public class CasinoStoreReceipt
+	{
+		public CasinoStoreUserCurrency userCurrency;
+	}
+}

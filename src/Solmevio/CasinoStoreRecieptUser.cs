@@ -1,0 +1,7 @@
+namespace Solmevio
+{
+	public class CasinoStoreRecieptUser
+	{
+		public int id;
+	}
+}

@@ -1,0 +1,8 @@
+namespace Solmevio
+{
+	public enum FailureReason
+	{
+		Error,
+		UserCancelled
+	}
+}

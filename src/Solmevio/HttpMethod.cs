@@ -1,0 +1,8 @@
+namespace Solmevio
+{
+	public enum HttpMethod
+	{
+		Get,
+		Post
+	}
+}
