@@ -18,7 +18,7 @@ namespace Solmevio
 		public static readonly string url_store_credits = "store/credits/";
 		public static readonly string url_store_credits_anon = "store/credits/anonymous/";
 		public static readonly string url_store_credits_receipt = "store/credits/receipt/";
-		public static readonly string url_casino_apply_promo = "casino/promo/apply/";
+		private static readonly string url_casino_apply_promo = "casino/promo/apply/";
 
 		public static int RequestTimeoutSeconds = 30;
 

@@ -8,7 +8,7 @@ namespace Solmevio
 		public static long Credits { get; set; }
 
 		/// <summary>
-		/// A guest plays without an account; the server does not keep a guest's bankroll.
+		/// A guest plays without an account; a guest's purchases are credited on this device.
 		/// </summary>
 		public static bool IsGuest { get; set; }
 

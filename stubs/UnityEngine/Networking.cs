@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
 {
-	public class UnityWebRequest : IDisposable
+	public class UnityWebRequest
 	{
 		public enum Result { InProgress, Success, ConnectionError, ProtocolError }
 
@@ -86,10 +86,6 @@ namespace UnityEngine.Networking
 				result = Result.ConnectionError;
 				error = e.Message;
 			}
-		}
-
-		public void Dispose()
-		{
 		}
 	}
 
