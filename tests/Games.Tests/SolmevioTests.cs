@@ -6,6 +6,7 @@ using Solmevio;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace Games.Tests
 {
