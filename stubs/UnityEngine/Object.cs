@@ -27,11 +27,13 @@ namespace UnityEngine
 			return found.ToArray();
 		}
 
+		/// <summary>A destroyed GameObject's behaviours hear OnDestroy, as in Unity.</summary>
 		public static void Destroy(Object o)
 		{
 			allObjects.Remove(o);
 			if (o is GameObject go)
 			{
+				go.SendMessage("OnDestroy");
 				foreach (Component c in go.GetComponents<Component>())
 				{
 					allObjects.Remove(c);

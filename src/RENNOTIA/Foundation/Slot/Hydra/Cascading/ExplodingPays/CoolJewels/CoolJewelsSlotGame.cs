@@ -1,0 +1,6 @@
+namespace RENNOTIA.Foundation.Slot.Hydra.Cascading.ExplodingPays.CoolJewels
+{
+	public class CoolJewelsSlotGame : HydraReelSlotGame
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RENNOTIA.Foundation.Slot.LadyOfAthens
+{
+	public class LadyOfAthensSlotGame : SlotGame
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace RENNOTIA.Foundation.Slot
+{
+	/// <summary>
+	/// The base of every slot game component.
+	/// </summary>
+	public class SlotGame : MonoBehaviour
+	{
+	}
+}
