@@ -2,5 +2,11 @@ namespace RENNOTIA.Foundation.Slot
 {
 	public class SymbolInfo
 	{
+		public int iSymbolID;
+
+		public SymbolInfo(int id)
+		{
+			iSymbolID = id;
+		}
 	}
 }
