@@ -10,6 +10,29 @@ namespace UnityEngine
 		/// <summary>Every URL the code asked to open, in order.</summary>
 		public static readonly List<string> openedURLs = new List<string>();
 
+		/// <summary>
+		/// The folder holding the asset bundles: the GAMES_ASSETS environment variable, else the assets folder
+		/// beside Games.slnx in or above the running program's folder.
+		/// </summary>
+		public static string streamingAssetsPath = FindAssets();
+
+		private static string FindAssets()
+		{
+			string path = System.Environment.GetEnvironmentVariable("GAMES_ASSETS");
+			if (!string.IsNullOrEmpty(path))
+			{
+				return path;
+			}
+			for (System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo(System.AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+			{
+				if (System.IO.File.Exists(System.IO.Path.Combine(dir.FullName, "Games.slnx")))
+				{
+					return System.IO.Path.Combine(dir.FullName, "assets");
+				}
+			}
+			return "assets";
+		}
+
 		public static void OpenURL(string url)
 		{
 			openedURLs.Add(url);

@@ -15,6 +15,15 @@ namespace RENNOTIA.Foundation
 		{
 		}
 
+		/// <summary>
+		/// Takes the clip sName from the bundle. Every sample plays through one source of its own, so
+		/// iVoices is not needed here.
+		/// </summary>
+		public void LoadSound(PhantomAssetBundle pBundle, string sName, int iVoices = 1)
+		{
+			m_pClip = (AudioClip)pBundle.Load(sName, typeof(AudioClip));
+		}
+
 		public void Play()
 		{
 			if (m_pClip == null)

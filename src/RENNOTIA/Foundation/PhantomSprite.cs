@@ -13,6 +13,8 @@ namespace RENNOTIA.Foundation
 	public class PhantomSprite
 	{
 		private PhantomTexture m_pTexture;
+		private PhantomTileMap m_pTileMap;
+		private PhantomParticleSystem m_pParticleSystem;
 		private PhantomPoint m_pointMid;
 		private float m_fXScale = 1f;
 		private float m_fYScale = 1f;
@@ -31,6 +33,20 @@ namespace RENNOTIA.Foundation
 		public PhantomSprite(PhantomTexture pTexture)
 		{
 			m_pTexture = pTexture;
+		}
+
+		public PhantomSprite(PhantomParticleSystem pParticleSystem)
+		{
+			m_pParticleSystem = pParticleSystem;
+		}
+
+		/// <summary>
+		/// From now on the sprite shows the tile map's current tile, starting at tile 0.
+		/// </summary>
+		public void CreateFromTileMap(PhantomTileMap pTileMap)
+		{
+			m_pTileMap = pTileMap;
+			m_iCurrentTile = 0;
 		}
 
 		public void SetMidPosition(PhantomPoint point)
@@ -264,23 +280,29 @@ namespace RENNOTIA.Foundation
 		/// </summary>
 		public void Draw()
 		{
-			if (!m_bVisible || m_pTexture == null)
+			PhantomTexture pTexture = GetTexture();
+			if (!m_bVisible || pTexture == null)
 			{
 				return;
 			}
 			PhantomPoint pointTopLeft = GetPosition();
 			Graphics.DrawTexture(new Rect(pointTopLeft.x * Screen.width, pointTopLeft.y * Screen.height, GetWidth() * Screen.width, GetHeight() * Screen.height),
-				m_pTexture.m_pTexture2D, m_pTexture.m_rectUV, 0, 0, 0, 0, new Color(m_pColor.r, m_pColor.g, m_pColor.b, m_pColor.a * m_fFadeLevel));
+				pTexture.m_pTexture2D, pTexture.m_rectUV, 0, 0, 0, 0, new Color(m_pColor.r, m_pColor.g, m_pColor.b, m_pColor.a * m_fFadeLevel));
+		}
+
+		private PhantomTexture GetTexture()
+		{
+			return m_pTileMap != null ? m_pTileMap.GetFrame(m_iCurrentTile) : m_pTexture;
 		}
 
 		private float GetWidth()
 		{
-			return m_pTexture == null ? 0f : m_pTexture.m_fWidth * m_fXScale;
+			return GetTexture() == null ? 0f : GetTexture().m_fWidth * m_fXScale;
 		}
 
 		private float GetHeight()
 		{
-			return m_pTexture == null ? 0f : m_pTexture.m_fHeight * m_fYScale;
+			return GetTexture() == null ? 0f : GetTexture().m_fHeight * m_fYScale;
 		}
 	}
 }

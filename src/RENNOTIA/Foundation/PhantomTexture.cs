@@ -35,5 +35,19 @@ namespace RENNOTIA.Foundation
 		{
 			m_rectUV = new Rect(fU, fV, fW, fH);
 		}
+
+		/// <summary>
+		/// The atlas frame sFrame, drawn at its pixel size on a stage of iStageWidth x iStageHeight
+		/// pixels. Throws KeyNotFoundException for a frame the atlas lacks.
+		/// </summary>
+		public PhantomTexture(TexturePackerJsonModel pAtlas, string sFrame, int iStageWidth, int iStageHeight)
+		{
+			PhantomRect rectFrame = pAtlas.GetFrame(sFrame);
+			m_pTexture2D = pAtlas.m_pTexture2D;
+			// UV runs from the bottom left, atlas pixels from the top left.
+			m_rectUV = new Rect(rectFrame.x / pAtlas.m_iWidth, 1f - (rectFrame.y + rectFrame.h) / pAtlas.m_iHeight, rectFrame.w / pAtlas.m_iWidth, rectFrame.h / pAtlas.m_iHeight);
+			m_fWidth = rectFrame.w / iStageWidth;
+			m_fHeight = rectFrame.h / iStageHeight;
+		}
 	}
 }

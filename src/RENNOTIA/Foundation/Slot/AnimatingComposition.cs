@@ -1,6 +1,10 @@
 namespace RENNOTIA.Foundation.Slot
 {
-	public class AnimatingComposition
+	/// <summary>
+	/// An animation a symbol or overlay can play: a tile map animation or an After Effects
+	/// composition.
+	/// </summary>
+	public abstract class AnimatingComposition
 	{
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Stores;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Clue2
 {

@@ -1,5 +1,4 @@
 using System.Linq;
-using RENNOTIA.Foundation.Phantom2D;
 using RENNOTIA.Foundation.Slot.Hydra;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.QuickHitPlatinumHD

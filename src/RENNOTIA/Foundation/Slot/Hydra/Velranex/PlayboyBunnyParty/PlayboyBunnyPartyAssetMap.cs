@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using RENNOTIA.Foundation.LayoutSystem;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.PlayboyBunnyParty
 {

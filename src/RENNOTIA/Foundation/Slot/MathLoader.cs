@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace RENNOTIA.Foundation.Slot
+{
+	/// <summary>
+	/// A game's math, the bundle's text asset "Math", one JSON object: "reels" maps a reel set name
+	/// ("Main", "Free", ...) to its strips, one array per reel holding the symbol id at each stop;
+	/// "pays" is a list of pay sets, each a row per symbol id holding the pay for 1, 2, 3, ... of that
+	/// symbol; "weights" maps a table name to its [value, weight] rows; "prizes" maps a name to its
+	/// prize values. Any part may be left out.
+	/// </summary>
+	public class MathLoader
+	{
+		[JsonProperty("reels")]
+		protected Dictionary<string, int[][]> m_pDict_ReelSets = new Dictionary<string, int[][]>();
+		[JsonProperty("pays")]
+		protected int[][][] m_pPaySets = new int[0][][];
+		[JsonProperty("weights")]
+		protected Dictionary<string, int[][]> m_pDict_WeightTables = new Dictionary<string, int[][]>();
+		[JsonProperty("prizes")]
+		protected Dictionary<string, long[]> m_pDict_Prizes = new Dictionary<string, long[]>();
+
+		public MathLoader(string sJson)
+		{
+			JsonConvert.PopulateObject(sJson, this);
+		}
+
+		/// <summary>
+		/// The strips of the reel set sName, null when there is no such set.
+		/// </summary>
+		public int[][] GetReelProbs(string sName)
+		{
+			int[][] pReels;
+			return m_pDict_ReelSets.TryGetValue(sName, out pReels) ? pReels : null;
+		}
+	}
+}
