@@ -1,0 +1,6 @@
+namespace RENNOTIA.Foundation.Slot
+{
+	public class SlotReel
+	{
+	}
+}
