@@ -7,6 +7,7 @@ using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.BrazilianBeauty;
 using RENNOTIA.Foundation.Slot.Hydra;
 using RENNOTIA.Foundation.Slot.Hydra.Cascading.ExplodingPays.CoolJewels;
+using RENNOTIA.Foundation.Slot.Hydra.MoneyBurst.BruceLee;
 using UnityEngine;
 using Xunit;
 
@@ -114,6 +115,42 @@ namespace Games.Tests
 			Assert.Equal(0, infotext.iChangeCount);
 			SlotEventDispatcher.DispatchSlotEvent(new SlotEventSlotSpecialEvent(7));
 			Assert.Equal(1, infotext.iChangeCount);
+		}
+
+		[Fact]
+		public void BruceLeeInfotextMovesToTheNextBannerEveryNCountedUpdatesAndPausesDuringFreeSpins()
+		{
+			Type type = typeof(HydraInfotextManager).Assembly.GetType("RENNOTIA.Foundation.Slot.Hydra.MoneyBurst.BruceLee.BruceLeeHydraInfotextManager");
+			HydraInfotextManager manager = (HydraInfotextManager)Activator.CreateInstance(type, 3, 2);
+			manager.InitAssets(new BruceLeeHydraAssetMap(PhantomAssetBundle.LoadFromFile("BruceLee.unity3d"), 1280, 720));
+			PhantomSprite banner = (PhantomSprite)type.GetField("pSprite_Infotext", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
+			List<int> tiles = new List<int>();
+			Graphics.drawCalls.Clear();
+			for (int i = 0; i < 6; i++)
+			{
+				manager.Update();
+				manager.Draw();
+				tiles.Add(banner.GetCurrentTile());
+			}
+			Assert.Equal(new[] { 0, 1, 1, 2, 2, 0 }, tiles);
+			Assert.Equal(6, Graphics.drawCalls.Count);
+
+			manager.Update();
+			SlotEventDispatcher.DispatchSlotEvent(new SlotEventFreeSpinsStarted());
+			for (int i = 0; i < 4; i++)
+			{
+				manager.Update();
+				manager.Draw();
+			}
+			Assert.Equal(0, banner.GetCurrentTile());
+			Assert.Equal(6, Graphics.drawCalls.Count);
+
+			SlotEventDispatcher.DispatchSlotEvent(new SlotEventFreeSpinsEnded());
+			manager.Update();
+			manager.Draw();
+			Assert.Equal(1, banner.GetCurrentTile());
+			Assert.Equal(7, Graphics.drawCalls.Count);
+			Graphics.drawCalls.Clear();
 		}
 	}
 }

@@ -18,6 +18,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			SlotEventDispatcher.AddSlotEventListener( SlotEventTypes.FREE_SPINS_ENDED, HandleSwitchInfotextSet );
 		}
 
+		public virtual void InitAssets( AssetMap assetMap ) {}
+
 		public virtual void Update()
 		{
 			DoUpdatePrepWork();
