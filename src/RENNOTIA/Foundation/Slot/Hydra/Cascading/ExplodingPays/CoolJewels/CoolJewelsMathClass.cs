@@ -1,5 +1,4 @@
 using UnityEngine;
-using PF;
 using System.Linq;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Cascading.ExplodingPays.CoolJewels
