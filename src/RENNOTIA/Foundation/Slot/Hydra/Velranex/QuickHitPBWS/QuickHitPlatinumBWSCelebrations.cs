@@ -1,5 +1,3 @@
-using RENNOTIA.Foundation.Phantom2D;
-using RENNOTIA.Slot.Type;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.QuickHitPBWS;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.QuickHitPBWS
