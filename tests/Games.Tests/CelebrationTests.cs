@@ -6,6 +6,7 @@ using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.Hydra;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus;
+using RENNOTIA.Foundation.Slot.Hydra.OohAahDracula;
 using RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD;
 using RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.FrozenInfernoHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.QuickHitPBWS;
@@ -197,6 +198,38 @@ namespace Games.Tests
 			celebrations.StopCreditCounterLoop();
 			Step(celebrations, 0f);
 			Assert.Equal(1, Plays("fsstinger"));
+		}
+		[Fact]
+		public void DraculaTopLevelsPlayTheCoinMuteFreeSpinMusicAndStopItAllWithTheMainArea()
+		{
+			OohAahDraculaAssetMap map = new OohAahDraculaAssetMap(PhantomAssetBundle.LoadFromFile("OohAahDracula.unity3d"), 1280, 720);
+			OohAahDraculaCelebrations celebrations = new OohAahDraculaCelebrations(false, map._pSample_CoinWin);
+			celebrations.fThresholds = new float[] { 1f, 2f, 5f };
+			celebrations.InitBaseSamples(Samples("bangup", 0.5f, 0.5f, 0.5f, 0.5f), Samples("stinger", 1f, 1f, 1f, 1f));
+			PhantomSprite pSprite_Award = new PhantomSprite();
+			pSprite_Award.QueueDummyAction(PhantomUtil.PhantomGetTimeMS(), 10000f);
+			celebrations.pMainAreaAward_Sprite[3] = pSprite_Award;
+			celebrations.pSprite_ParticleLoopController[3] = new PhantomSprite();
+			celebrations.pSample_ParticleLoopSamples[3] = Sample("particles", 30f);
+			celebrations.FreeSpinVolumeDuringCountup = 0.4f;
+			celebrations.AddSlotEventListeners();
+
+			PayOut(50, 10, true);
+			Assert.False(celebrations.IsWinAmountQueueEmptyAndNotAdjusting());
+			Step(celebrations, 0f);
+			Assert.False(celebrations.IsWinAmountQueueEmptyAndNotAdjusting());
+			Assert.True(map._pSample_CoinWin.IsPlaying() && celebrations.pSample_ParticleLoopSamples[3].IsPlaying());
+			Assert.Equal(0f, celebrations.GetFreeSpinMusicVolumeDuringCountup());
+
+			Step(celebrations, 0.5f);
+			Assert.True(celebrations.IsWinAmountQueueEmptyAndNotAdjusting());
+			Assert.False(map._pSample_CoinWin.IsPlaying() || celebrations.pSample_ParticleLoopSamples[3].IsPlaying());
+			Assert.True(pSprite_Award.ActionsComplete());
+
+			celebrations.ResetCurrentCelebrationLevel();
+			Assert.Equal(0.4f, celebrations.GetFreeSpinMusicVolumeDuringCountup());
+			PayOut(20, 10, false);
+			Assert.Equal(1, Plays(map._pSample_CoinWin.m_pClip.name));
 		}
 	}
 }

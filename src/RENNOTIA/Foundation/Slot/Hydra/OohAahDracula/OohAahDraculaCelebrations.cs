@@ -1,6 +1,4 @@
 using UnityEngine;
-using Foundation.Tasks;
-using Foundation;
 using RENNOTIA;
 
 namespace RENNOTIA.Foundation.Slot.Hydra.OohAahDracula
