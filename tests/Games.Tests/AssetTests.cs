@@ -6,6 +6,7 @@ using RENNOTIA.Foundation.Slot.Hydra.Clue2;
 using RENNOTIA.Foundation.Slot.Hydra.GoldFishHD;
 using RENNOTIA.Foundation.Slot.Hydra.GPlus.FiveByThree;
 using RENNOTIA.Foundation.Slot.Hydra.MonopolyWheelLuxuryDiamonds;
+using RENNOTIA.Foundation.Slot.Hydra.OohAahDracula;
 using RENNOTIA.Foundation.Slot.Hydra.QuickHitPlatinumHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.CashWizard;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.LadyRobinHood;
@@ -105,6 +106,22 @@ public class AssetTests
 		Assert.Same(m.pSample_Congratulations_01, m.GetWheelCreditCelebrationVO(0));
 		Assert.NotNull(m.GetWheelCreditCelebrationVO(1).m_pClip);
 		Assert.Throws<IndexOutOfRangeException>(() => m.GetWheelCreditCelebrationVO(2));
+	}
+
+	[Fact]
+	public void OohAahDraculaMapHoldsItsAssetsAndLooksUpSamplesAndRects()
+	{
+		OohAahDraculaAssetMap m = new OohAahDraculaAssetMap(Bundle("OohAahDracula"), 1280, 720);
+		Frame("OohAahDracula", "Graves06", m._pTexture_Graves[5]);
+		Frame("OohAahDracula", "GravesGlow03", m._pTextures_GraveGlows[2]);
+		CoordLoader pCoords = m.GetCoordLoader("OohAahDracula_Coords");
+		Assert.Equal(pCoords.GetRect(83), m._pRectGraveCoords[1][5]);
+		Assert.Equal("OhhAhhDractitleFast", Clip(m.GetSlotIntroSample()));
+		Assert.Equal("rstop", Clip(m.GetReelStopSample()));
+		Assert.Equal(pCoords.GetRect(0), m.GetSymbolRect());
+		Assert.Equal(pCoords.GetRect(5), m.GetClipRectForReel(0));
+		Assert.Equal(pCoords.GetRect(1), m.GetClipRectForReel(4));
+		Assert.Equal(default(PhantomRect), m.GetClipRectForReel(5));
 	}
 
 	[Fact]
