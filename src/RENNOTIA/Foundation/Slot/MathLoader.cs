@@ -34,5 +34,13 @@ namespace RENNOTIA.Foundation.Slot
 			int[][] pReels;
 			return m_pDict_ReelSets.TryGetValue(sName, out pReels) ? pReels : null;
 		}
+
+		/// <summary>
+		/// Pay set iSet: a row per symbol id, holding the pay for 1, 2, 3, ... of that symbol.
+		/// </summary>
+		public int[][] GetPaySet(int iSet)
+		{
+			return m_pPaySets[iSet];
+		}
 	}
 }

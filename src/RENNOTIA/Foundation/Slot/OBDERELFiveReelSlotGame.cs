@@ -1,10 +1,448 @@
+using System.Collections.Generic;
+using UnityEngine;
+
 namespace RENNOTIA.Foundation.Slot
 {
+	/// <summary>
+	/// A game of five reels and three rows paying on lines. Start loads the bundles named in
+	/// assetBundleNames and runs the init sequence that the games override; each spin request then
+	/// takes the bet, stops the reels, pays the winning lines and saves the stops.
+	/// </summary>
 	public class OBDERELFiveReelSlotGame : SlotGame
 	{
 		/// <summary>
 		/// The part of the screen the help screen covers, in screen fractions.
 		/// </summary>
 		public static PhantomRect helpScreenSubRegion;
+
+		public const int NUMBER_OF_REELS = 5;
+		/// <summary>
+		/// GetCurrentBonusID while no bonus runs.
+		/// </summary>
+		public const int NO_BONUS = -1;
+
+		/// <summary>
+		/// The bundles the game loads at its start, as the scene names them; the first holds the
+		/// shared art and the paylines.
+		/// </summary>
+		public string[] assetBundleNames;
+		/// <summary>
+		/// Stops for the next spin, one per reel; a spin uses them once, then spins at random again.
+		/// </summary>
+		public ScriptedSpin scriptedSpin;
+		public bool UsePhantomSpriteMeshRenderablePixelHack;
+		public bool storyboardOn;
+
+		protected SlotTypes m_eSlotType;
+		protected int m_iNumberOfPaylines;
+		protected int m_iNumberOfPaycharts;
+		protected long m_iPaylinesBetCount;
+		protected long m_iBetPerLine;
+		protected int m_iNumberOfSmallPaySounds;
+		protected int m_iNumberOfNormalPayCounterLoops;
+		protected int m_iCurrentBonusID = NO_BONUS;
+		protected bool m_bSpinRequested;
+		protected long m_i64LastWinAmount;
+
+		public SlotReel[] slotReels;
+		/// <summary>
+		/// The pay of each symbol for 1 to 5 of it on a line, per credit bet on the line.
+		/// </summary>
+		public int[,] symbolPays;
+		public int[] iSymbolRank;
+		/// <summary>
+		/// The row (0 to 2) each payline crosses on every reel.
+		/// </summary>
+		protected int[][] m_iPaylines;
+		protected List<WinningPayline> m_pWinningLines = new List<WinningPayline>();
+		protected PhantomAssetBundle m_pMainBundle;
+
+		protected int animatingSymbolCount;
+		protected AnimatingTileMap[] animatingSymbols;
+
+		protected PhantomRect paychartDrawRect;
+		protected PhantomRect paychartButtonPanelDrawRect;
+		protected PhantomRect paychartButtonPanelUVRect;
+		protected PhantomRect paychartPrevButtonMODrawRect;
+		protected PhantomRect paychartPrevButtonMORect;
+		protected PhantomRect paychartPrevButtonMOUVRect;
+		protected PhantomRect paychartPrevButtonDisabledDrawRect;
+		protected PhantomRect paychartPrevButtonDisabledUVRect;
+		protected PhantomRect paychartReturnButtonMODrawRect;
+		protected PhantomRect paychartReturnButtonMORect;
+		protected PhantomRect paychartReturnButtonMOUVRect;
+		protected PhantomRect paychartReturnButtonDisabledDrawRect;
+		protected PhantomRect paychartReturnButtonDisabledUVRect;
+		protected PhantomRect paychartNextButtonMODrawRect;
+		protected PhantomRect paychartNextButtonMORect;
+		protected PhantomRect paychartNextButtonMOUVRect;
+		protected PhantomRect paychartNextButtonDisabledDrawRect;
+		protected PhantomRect paychartNextButtonDisabledUVRect;
+
+		protected Texture2D obderelInnerPayboxTexture;
+		protected Texture2D obderelOuterPayboxTexture;
+		protected PhantomTexture obderelInnerPaybox;
+		protected PhantomTexture obderelOuterPaybox;
+		protected PhantomTexture reelPlateDrawable;
+		protected PhantomTexture freeSpinReelPlateDrawable;
+		protected PhantomTexture payglass1Drawable;
+		protected PhantomTexture payglass2Drawable;
+		protected PhantomTexture payglass3Drawable;
+		protected PhantomTexture payglass4Drawable;
+
+		protected PhantomSample spinMusic;
+		protected PhantomSample m_pSampleFreeSpinMusic;
+
+		public virtual void Awake()
+		{
+			m_eSlotType = SlotTypes.OBDEREL_5X3;
+		}
+
+		/// <summary>
+		/// Loads the bundles and runs the init sequence, each step reading what the one before it
+		/// built. A game that names no bundles, one only laid out by its controller, starts nothing.
+		/// </summary>
+		protected virtual void Start()
+		{
+			if( assetBundleNames == null )
+			{
+				return;
+			}
+			Dictionary<string, PhantomAssetBundle> pLoadedBundles = new Dictionary<string, PhantomAssetBundle>();
+			foreach( string sName in assetBundleNames )
+			{
+				pLoadedBundles[sName] = PhantomAssetBundle.LoadFromFile( sName );
+			}
+			InitPreAssetVariables();
+			InitAssetBundles( pLoadedBundles, Screen.width, Screen.height );
+			InitPhantomTextures();
+			InitPhantomTileMaps();
+			InitAnimatingTileMaps();
+			InitPhantomFonts();
+			InitMathModel();
+			Init();
+		}
+
+		/// <summary>
+		/// No bonus runs and no spin waits when the game's variables are set.
+		/// </summary>
+		public virtual void InitPreAssetVariables()
+		{
+			m_iCurrentBonusID = NO_BONUS;
+			m_bSpinRequested = false;
+			m_pWinningLines.Clear();
+		}
+
+		/// <summary>
+		/// Loads the paybox art every game shares from the first bundle.
+		/// </summary>
+		public virtual void InitAssetBundles( Dictionary<string, PhantomAssetBundle> pLoadedBundles, int stageWidth, int stageHeight )
+		{
+			m_pMainBundle = pLoadedBundles[assetBundleNames[0]];
+			obderelInnerPayboxTexture = (Texture2D)m_pMainBundle.Load( "obderelInnerPaybox", typeof( Texture2D ) );
+			obderelOuterPayboxTexture = (Texture2D)m_pMainBundle.Load( "obderelOuterPaybox", typeof( Texture2D ) );
+		}
+
+		/// <summary>
+		/// The paybox drawables at their textures' own size; a game may size them again after this.
+		/// </summary>
+		public virtual void InitPhantomTextures()
+		{
+			obderelInnerPaybox = new PhantomTexture( obderelInnerPayboxTexture );
+			obderelOuterPaybox = new PhantomTexture( obderelOuterPayboxTexture );
+		}
+
+		/// <summary>
+		/// The base has no tile maps of its own; a game builds its own after calling this.
+		/// </summary>
+		public virtual void InitPhantomTileMaps()
+		{
+		}
+
+		/// <summary>
+		/// One animating slot per symbol id, empty until the game fills it.
+		/// </summary>
+		public virtual void InitAnimatingTileMaps()
+		{
+			animatingSymbols = new AnimatingTileMap[animatingSymbolCount];
+		}
+
+		/// <summary>
+		/// The base draws no text of its own; a game builds its fonts after calling this.
+		/// </summary>
+		public virtual void InitPhantomFonts()
+		{
+		}
+
+		/// <summary>
+		/// A game with math of its own creates its model here; the base pays from symbolPays alone.
+		/// </summary>
+		public virtual void InitMathModel()
+		{
+		}
+
+		/// <summary>
+		/// The game is ready for play: it answers spin requests from here on.
+		/// </summary>
+		public virtual void Init()
+		{
+			SlotEventDispatcher.AddSlotEventListener( SlotEventTypes.REQUEST_REPEAT_BET_EXTERNAL, OnRequestRepeatBet );
+		}
+
+		protected virtual void OnDestroy()
+		{
+			SlotEventDispatcher.RemoveSlotEventListener( SlotEventTypes.REQUEST_REPEAT_BET_EXTERNAL, OnRequestRepeatBet );
+		}
+
+		/// <summary>
+		/// Reads the paylines from the first bundle's text asset "Paylines".
+		/// </summary>
+		public void InitPaylineRenderer()
+		{
+			TextAsset pText = (TextAsset)m_pMainBundle.Load( "Paylines", typeof( TextAsset ) );
+			m_iPaylines = new PaylineConfigData( pText.text ).m_pPaylines;
+		}
+
+		/// <summary>
+		/// An empty pay table, and each symbol ranked by its id until the game ranks it.
+		/// </summary>
+		public virtual void InitSymbolPays()
+		{
+			symbolPays = new int[animatingSymbolCount, NUMBER_OF_REELS];
+			iSymbolRank = new int[animatingSymbolCount];
+			for( int i = 0; i < animatingSymbolCount; i++ )
+			{
+				iSymbolRank[i] = i;
+			}
+		}
+
+		public void AddSymbolPay( int iSymbol, int iPay1, int iPay2, int iPay3, int iPay4, int iPay5 )
+		{
+			symbolPays[iSymbol, 0] = iPay1;
+			symbolPays[iSymbol, 1] = iPay2;
+			symbolPays[iSymbol, 2] = iPay3;
+			symbolPays[iSymbol, 3] = iPay4;
+			symbolPays[iSymbol, 4] = iPay5;
+		}
+
+		public void InitReels()
+		{
+			slotReels = new SlotReel[NUMBER_OF_REELS];
+			for( int i = 0; i < NUMBER_OF_REELS; i++ )
+			{
+				slotReels[i] = new SlotReel( i, animatingSymbolCount, this );
+			}
+		}
+
+		/// <summary>
+		/// Each reel starts at a random stop of the strip it holds.
+		/// </summary>
+		public virtual void InitReelProbs()
+		{
+			foreach( SlotReel pReel in slotReels )
+			{
+				pReel.SetReelPosition( SDRandomSingleton.Instance.IntRange( 0, pReel.GetReelLength() ) );
+			}
+		}
+
+		/// <summary>
+		/// Free spins spin the base game's strips unless a game gives its own after calling this.
+		/// </summary>
+		public virtual void InitFreeSpinReelProbs()
+		{
+			InitReelProbs();
+		}
+
+		/// <summary>
+		/// The reels show the stops the last spin saved, if any.
+		/// </summary>
+		public void SetSavedReels()
+		{
+			for( int i = 0; i < slotReels.Length; i++ )
+			{
+				int iStop = PlayerPrefs.GetInt( GetSavedReelKey( i ), -1 );
+				if( iStop >= 0 )
+				{
+					slotReels[i].SetReelPosition( iStop );
+				}
+			}
+		}
+
+		protected string GetSavedReelKey( int iReel )
+		{
+			return GetType().Name + "_ReelStop" + iReel;
+		}
+
+		public int GetCurrentBonusID()
+		{
+			return m_iCurrentBonusID;
+		}
+
+		/// <summary>
+		/// A bonus with no input of its own to play ends at once.
+		/// </summary>
+		public virtual void HandleBonusInput()
+		{
+			m_iCurrentBonusID = NO_BONUS;
+		}
+
+		/// <summary>
+		/// A wild stands in for any symbol on a line; the base game has none.
+		/// </summary>
+		public virtual bool IsWildSymbol( int iSymbol )
+		{
+			return false;
+		}
+
+		/// <summary>
+		/// While a bonus runs it takes the player's input; otherwise a requested spin is played.
+		/// </summary>
+		public virtual void Update()
+		{
+			if( GetCurrentBonusID() != NO_BONUS )
+			{
+				HandleBonusInput();
+			}
+			else if( m_bSpinRequested )
+			{
+				m_bSpinRequested = false;
+				Spin();
+			}
+		}
+
+		private void OnRequestRepeatBet( SlotEvent e )
+		{
+			m_bSpinRequested = true;
+		}
+
+		/// <summary>
+		/// Takes the bet, stops each reel at the scripted stop or a random one, saves the stops, pays
+		/// the winning lines into the credits and presents the result. With too few credits for the
+		/// bet nothing spins.
+		/// </summary>
+		public virtual void Spin()
+		{
+			long i64TotalBet = m_iBetPerLine * m_iPaylinesBetCount;
+			if( m_i64Credits < i64TotalBet )
+			{
+				SlotEventDispatcher.DispatchSlotEvent( new SlotEvent( SlotEventTypes.INSUFFICIENT_FUNDS_BET ) );
+				return;
+			}
+			m_i64Credits -= i64TotalBet;
+			int[] iStops = scriptedSpin.ReelStops;
+			scriptedSpin.ReelStops = null;
+			for( int i = 0; i < slotReels.Length; i++ )
+			{
+				slotReels[i].SetReelPosition( iStops != null ? iStops[i] : SDRandomSingleton.Instance.IntRange( 0, slotReels[i].GetReelLength() ) );
+				PlayerPrefs.SetInt( GetSavedReelKey( i ), slotReels[i].GetReelPosition() );
+			}
+			m_i64LastWinAmount = EvaluatePaylines();
+			m_i64Credits += m_i64LastWinAmount;
+			PresentSpinResult();
+		}
+
+		/// <summary>
+		/// Records the winning lines among those bet and returns what they pay together.
+		/// </summary>
+		protected long EvaluatePaylines()
+		{
+			m_pWinningLines.Clear();
+			long i64Total = 0;
+			for( int iLine = 0; iLine < m_iPaylinesBetCount; iLine++ )
+			{
+				WinningPayline pLine = EvaluatePayline( iLine );
+				if( pLine != null )
+				{
+					m_pWinningLines.Add( pLine );
+					i64Total += pLine.i64WinAmount;
+				}
+			}
+			return i64Total;
+		}
+
+		/// <summary>
+		/// A line pays for its run from the left reel: the first symbol that is not wild, and every
+		/// reel after it showing that symbol or a wild, up to the first that shows neither. Wilds
+		/// that lead the line pay as wilds instead when that pays more. Null when the line pays
+		/// nothing.
+		/// </summary>
+		private WinningPayline EvaluatePayline( int iLine )
+		{
+			int[] iRows = m_iPaylines[iLine];
+			int iSymbol = -1;
+			int iCount = 0;
+			int iWildCount = 0;
+			for( int iReel = 0; iReel < slotReels.Length; iReel++ )
+			{
+				int iReelSymbol = slotReels[iReel].GetReelSymbol( iRows[iReel] + 1 );
+				if( IsWildSymbol( iReelSymbol ) )
+				{
+					if( iSymbol == -1 )
+					{
+						iWildCount++;
+					}
+				}
+				else if( iSymbol == -1 )
+				{
+					iSymbol = iReelSymbol;
+				}
+				else if( iReelSymbol != iSymbol )
+				{
+					break;
+				}
+				iCount++;
+			}
+			long i64Win = iSymbol == -1 ? 0 : symbolPays[iSymbol, iCount - 1] * m_iBetPerLine;
+			if( iWildCount > 0 )
+			{
+				int iWild = slotReels[0].GetReelSymbol( iRows[0] + 1 );
+				long i64WildWin = symbolPays[iWild, iWildCount - 1] * m_iBetPerLine;
+				if( i64WildWin > i64Win )
+				{
+					iSymbol = iWild;
+					iCount = iWildCount;
+					i64Win = i64WildWin;
+				}
+			}
+			return i64Win > 0 ? new WinningPayline( iLine, iSymbol, iCount, i64Win ) : null;
+		}
+
+		/// <summary>
+		/// The win presentation step after each spin: the base tells the listeners whether it won.
+		/// </summary>
+		protected virtual void PresentSpinResult()
+		{
+			SlotEventDispatcher.DispatchSlotEvent( new SlotEvent( m_pWinningLines.Count > 0 ? SlotEventTypes.WINNING_SPIN : SlotEventTypes.LOSING_SPIN ) );
+		}
+
+		public List<WinningPayline> GetWinningLines()
+		{
+			return m_pWinningLines;
+		}
+
+		public long GetLastWinAmount()
+		{
+			return m_i64LastWinAmount;
+		}
+
+		/// <summary>
+		/// Whether a line that won on the last spin runs through spot iSpot (1 to 3) of reel iReel.
+		/// With bIgnoreWilds set, a spot showing a wild never counts.
+		/// </summary>
+		public bool DoesAWinningPaylineTouchSymbolSpot( int iReel, int iSpot, bool bIgnoreWilds )
+		{
+			if( bIgnoreWilds && IsWildSymbol( slotReels[iReel].GetReelSymbol( iSpot ) ) )
+			{
+				return false;
+			}
+			foreach( WinningPayline pLine in m_pWinningLines )
+			{
+				if( iReel < pLine.iSymbolCount && m_iPaylines[pLine.iPayline][iReel] + 1 == iSpot )
+				{
+					return true;
+				}
+			}
+			return false;
+		}
 	}
 }

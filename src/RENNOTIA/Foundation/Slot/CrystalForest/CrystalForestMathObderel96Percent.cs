@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace RENNOTIA.Foundation.Slot.CrystalForest
+{
+	/// <summary>
+	/// The 96 percent math: the text asset "Math" of the CrystalForest bundle.
+	/// </summary>
+	public class CrystalForestMathObderel96Percent : CrystalForestMathClass
+	{
+		public CrystalForestMathObderel96Percent()
+			: base( new MathLoader( ( (TextAsset)PhantomAssetBundle.LoadFromFile( "CrystalForest.unity3d" ).Load( "Math", typeof( TextAsset ) ) ).text ) )
+		{
+		}
+	}
+}
