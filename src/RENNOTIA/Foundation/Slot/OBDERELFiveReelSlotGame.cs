@@ -81,8 +81,15 @@ namespace RENNOTIA.Foundation.Slot
 
 		protected Texture2D obderelInnerPayboxTexture;
 		protected Texture2D obderelOuterPayboxTexture;
+		protected Texture2D obderelPaylineTexture;
+		protected Texture2D obderelPaylineSurroundTexture;
+		protected Texture2D reelPlateTexture;
+		protected Texture2D freeSpinReelPlateTexture;
 		protected PhantomTexture obderelInnerPaybox;
 		protected PhantomTexture obderelOuterPaybox;
+		protected PhantomTexture obderelPayline;
+		protected PhantomTexture obderelPaylineSurround;
+		protected PhantomTileMap obderelPaylineAnimationTileMap;
 		protected PhantomTexture reelPlateDrawable;
 		protected PhantomTexture freeSpinReelPlateDrawable;
 		protected PhantomTexture payglass1Drawable;
@@ -92,6 +99,10 @@ namespace RENNOTIA.Foundation.Slot
 
 		protected PhantomSample spinMusic;
 		protected PhantomSample m_pSampleFreeSpinMusic;
+		protected PhantomSample m_pMenuButtonSound;
+		protected PhantomSample m_pMenuExitButtonSound;
+		protected PhantomSample m_pMenuNextButtonSound;
+		protected PhantomSample m_pMenuPreviousButtonSound;
 
 		public virtual void Awake()
 		{
@@ -134,29 +145,36 @@ namespace RENNOTIA.Foundation.Slot
 		}
 
 		/// <summary>
-		/// Loads the paybox art every game shares from the first bundle.
+		/// Loads the paybox and payline art every game shares from the first bundle.
 		/// </summary>
 		public virtual void InitAssetBundles( Dictionary<string, PhantomAssetBundle> pLoadedBundles, int stageWidth, int stageHeight )
 		{
 			m_pMainBundle = pLoadedBundles[assetBundleNames[0]];
 			obderelInnerPayboxTexture = (Texture2D)m_pMainBundle.Load( "obderelInnerPaybox", typeof( Texture2D ) );
 			obderelOuterPayboxTexture = (Texture2D)m_pMainBundle.Load( "obderelOuterPaybox", typeof( Texture2D ) );
+			obderelPaylineTexture = (Texture2D)m_pMainBundle.Load( "obderelPayline", typeof( Texture2D ) );
+			obderelPaylineSurroundTexture = (Texture2D)m_pMainBundle.Load( "obderelPaylineSurround", typeof( Texture2D ) );
 		}
 
 		/// <summary>
-		/// The paybox drawables at their textures' own size; a game may size them again after this.
+		/// The paybox and payline drawables at their textures' own size; a game may size them again
+		/// after this.
 		/// </summary>
 		public virtual void InitPhantomTextures()
 		{
 			obderelInnerPaybox = new PhantomTexture( obderelInnerPayboxTexture );
 			obderelOuterPaybox = new PhantomTexture( obderelOuterPayboxTexture );
+			obderelPayline = new PhantomTexture( obderelPaylineTexture );
+			obderelPaylineSurround = new PhantomTexture( obderelPaylineSurroundTexture );
 		}
 
 		/// <summary>
-		/// The base has no tile maps of its own; a game builds its own after calling this.
+		/// The payline animation: the first bundle's atlas frames "obderelPaylineAnimation0", ...,
+		/// none when the atlas has none.
 		/// </summary>
 		public virtual void InitPhantomTileMaps()
 		{
+			obderelPaylineAnimationTileMap = new PhantomTileMap( m_pMainBundle.GetJsonData(), "obderelPaylineAnimation", 1280, 720 );
 		}
 
 		/// <summary>
