@@ -15,7 +15,7 @@ namespace Example
 	{
 		public void Run()
 		{
-			SDRandomSingleton.Instance.Seed(new Seed(2024));
+			SDRandomSingleton.Instance.Seed(new Seed(6));
 			CrystalForestSlotGame game = Started();
 			Console.WriteLine("started: " + game.slotReels.Length + " reels of " + string.Join(", ", game.slotReels.Select(r => r.GetReelLength())) + " stops, credits " + Credits(game));
 			for (int spin = 1; spin <= 3; spin++)
