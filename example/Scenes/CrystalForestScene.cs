@@ -51,7 +51,7 @@ namespace Example
 
 		private static string Credits(CrystalForestSlotGame game)
 		{
-			return PhantomSlotUtil.GetCreditsString(game.m_i64Credits, 1, !SlotGame.CONFIG_usingCredits, false, SlotGame.CONFIG_usingCredits, 1);
+			return PhantomSlotUtil.GetCreditsString(game.m_i64Credits, SlotMachineDenominations.PENNY, !SlotGame.CONFIG_usingCredits, false, SlotGame.CONFIG_usingCredits, 1);
 		}
 	}
 }

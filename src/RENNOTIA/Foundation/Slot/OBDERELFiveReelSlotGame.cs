@@ -43,6 +43,15 @@ namespace RENNOTIA.Foundation.Slot
 		protected int m_iCurrentBonusID = NO_BONUS;
 		protected bool m_bSpinRequested;
 		protected long m_i64LastWinAmount;
+		/// <summary>
+		/// What the running bonus has won so far; EndBonus pays it into the credits.
+		/// </summary>
+		protected long m_i64BonusWinAmount;
+		protected SlotMachineDenominations m_eCurrentDenomination = SlotMachineDenominations.PENNY;
+		/// <summary>
+		/// One symbol per reel cell for a cheat spin, where cheats are enabled.
+		/// </summary>
+		protected int[] iCheatSymbols;
 
 		public SlotReel[] slotReels;
 		/// <summary>
@@ -98,6 +107,7 @@ namespace RENNOTIA.Foundation.Slot
 		protected PhantomTexture payglass4Drawable;
 
 		protected PhantomSample spinMusic;
+		protected PhantomSample bigWinSound;
 		protected PhantomSample m_pSampleFreeSpinMusic;
 		protected PhantomSample m_pMenuButtonSound;
 		protected PhantomSample m_pMenuExitButtonSound;
@@ -301,7 +311,25 @@ namespace RENNOTIA.Foundation.Slot
 		/// </summary>
 		public virtual void HandleBonusInput()
 		{
+			EndBonus();
+		}
+
+		/// <summary>
+		/// The bonus iBonusID starts with nothing won; spins wait until it ends.
+		/// </summary>
+		public virtual void StartBonus( int iBonusID )
+		{
+			m_iCurrentBonusID = iBonusID;
+			m_i64BonusWinAmount = 0;
+		}
+
+		/// <summary>
+		/// The bonus ends and what it won is paid into the credits.
+		/// </summary>
+		public void EndBonus()
+		{
 			m_iCurrentBonusID = NO_BONUS;
+			m_i64Credits += m_i64BonusWinAmount;
 		}
 
 		/// <summary>

@@ -15,6 +15,10 @@ namespace RENNOTIA.Foundation.Slot
 		/// Amounts are shown as credits; false shows them as cash.
 		/// </summary>
 		public static bool CONFIG_usingCredits = true;
+		/// <summary>
+		/// The cheat controls are offered; off in a release build.
+		/// </summary>
+		public static bool CONFIG_IsCheatingEnabled = false;
 
 		/// <summary>
 		/// The credits the player has: a spin takes its bet from them and pays its wins into them.
