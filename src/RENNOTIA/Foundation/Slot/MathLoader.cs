@@ -42,5 +42,14 @@ namespace RENNOTIA.Foundation.Slot
 		{
 			return m_pPaySets[iSet];
 		}
+
+		/// <summary>
+		/// The prize values named sName, null when there are none.
+		/// </summary>
+		public long[] GetPrizes(string sName)
+		{
+			long[] pPrizes;
+			return m_pDict_Prizes.TryGetValue(sName, out pPrizes) ? pPrizes : null;
+		}
 	}
 }

@@ -43,6 +43,7 @@ namespace RENNOTIA.Foundation.Slot
 		protected int m_iCurrentBonusID = NO_BONUS;
 		protected bool m_bSpinRequested;
 		protected long m_i64LastWinAmount;
+		protected int m_iFreeSpinsRemaining;
 
 		public SlotReel[] slotReels;
 		/// <summary>
@@ -272,6 +273,32 @@ namespace RENNOTIA.Foundation.Slot
 		}
 
 		/// <summary>
+		/// The free spins the last spin awarded; a game with free spins counts what starts them.
+		/// </summary>
+		protected virtual int GetFreeSpinsAwarded()
+		{
+			return 0;
+		}
+
+		/// <summary>
+		/// Free spins begin on their own strips.
+		/// </summary>
+		protected void StartFreeSpins()
+		{
+			InitFreeSpinReelProbs();
+			SlotEventDispatcher.DispatchSlotEvent( new SlotEventFreeSpinsStarted() );
+		}
+
+		/// <summary>
+		/// The base game's strips come back.
+		/// </summary>
+		protected void EndFreeSpins()
+		{
+			InitReelProbs();
+			SlotEventDispatcher.DispatchSlotEvent( new SlotEventFreeSpinsEnded() );
+		}
+
+		/// <summary>
 		/// The reels show the stops the last spin saved, if any.
 		/// </summary>
 		public void SetSavedReels()
@@ -336,17 +363,23 @@ namespace RENNOTIA.Foundation.Slot
 		/// <summary>
 		/// Takes the bet, stops each reel at the scripted stop or a random one, saves the stops, pays
 		/// the winning lines into the credits and presents the result. With too few credits for the
-		/// bet nothing spins.
+		/// bet nothing spins. A free spin takes no bet and counts the free spins down; free spins
+		/// awarded on a base spin start them, and the last one ends them.
 		/// </summary>
 		public virtual void Spin()
 		{
-			long i64TotalBet = m_iBetPerLine * m_iPaylinesBetCount;
+			bool bFreeSpin = m_iFreeSpinsRemaining > 0;
+			long i64TotalBet = bFreeSpin ? 0 : m_iBetPerLine * m_iPaylinesBetCount;
 			if( m_i64Credits < i64TotalBet )
 			{
 				SlotEventDispatcher.DispatchSlotEvent( new SlotEvent( SlotEventTypes.INSUFFICIENT_FUNDS_BET ) );
 				return;
 			}
 			m_i64Credits -= i64TotalBet;
+			if( bFreeSpin )
+			{
+				m_iFreeSpinsRemaining--;
+			}
 			int[] iStops = scriptedSpin.ReelStops;
 			scriptedSpin.ReelStops = null;
 			for( int i = 0; i < slotReels.Length; i++ )
@@ -357,6 +390,15 @@ namespace RENNOTIA.Foundation.Slot
 			m_i64LastWinAmount = EvaluatePaylines();
 			m_i64Credits += m_i64LastWinAmount;
 			PresentSpinResult();
+			m_iFreeSpinsRemaining += GetFreeSpinsAwarded();
+			if( !bFreeSpin && m_iFreeSpinsRemaining > 0 )
+			{
+				StartFreeSpins();
+			}
+			else if( bFreeSpin && m_iFreeSpinsRemaining == 0 )
+			{
+				EndFreeSpins();
+			}
 		}
 
 		/// <summary>
