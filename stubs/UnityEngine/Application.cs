@@ -63,14 +63,8 @@ namespace UnityEngine
 	{
 		public static Vector3 mousePosition { get; set; }
 
-		/// <summary>Buttons held this frame, and those pressed or released this frame, as the host sets them.</summary>
-		public static bool[] buttonHeld = new bool[3];
-		public static bool[] buttonDown = new bool[3];
+		/// <summary>The buttons released this frame, as the host sets them.</summary>
 		public static bool[] buttonUp = new bool[3];
-
-		public static bool GetMouseButton(int button) { return buttonHeld[button]; }
-
-		public static bool GetMouseButtonDown(int button) { return buttonDown[button]; }
 
 		public static bool GetMouseButtonUp(int button) { return buttonUp[button]; }
 	}
