@@ -14,7 +14,7 @@ namespace RENNOTIA.Foundation.Slot
 		/// </summary>
 		public int[][] GetSymbolPayArray(int iSet)
 		{
-			return m_pPaySets[iSet];
+			return GetPaySet(iSet);
 		}
 	}
 }

@@ -7,8 +7,7 @@ namespace RENNOTIA.Foundation.Slot
 	/// A game's math, the bundle's text asset "Math", one JSON object: "reels" maps a reel set name
 	/// ("Main", "Free", ...) to its strips, one array per reel holding the symbol id at each stop;
 	/// "pays" is a list of pay sets, each a row per symbol id holding the pay for 1, 2, 3, ... of that
-	/// symbol; "weights" maps a table name to its [value, weight] rows; "prizes" maps a name to its
-	/// prize values. Any part may be left out.
+	/// symbol; "prizes" maps a name to its prize values. Any part may be left out.
 	/// </summary>
 	public class MathLoader
 	{
@@ -16,14 +15,19 @@ namespace RENNOTIA.Foundation.Slot
 		protected Dictionary<string, int[][]> m_pDict_ReelSets = new Dictionary<string, int[][]>();
 		[JsonProperty("pays")]
 		protected int[][][] m_pPaySets = new int[0][][];
-		[JsonProperty("weights")]
-		protected Dictionary<string, int[][]> m_pDict_WeightTables = new Dictionary<string, int[][]>();
 		[JsonProperty("prizes")]
 		protected Dictionary<string, long[]> m_pDict_Prizes = new Dictionary<string, long[]>();
 
 		public MathLoader(string sJson)
 		{
 			JsonConvert.PopulateObject(sJson, this);
+		}
+
+		/// <summary>
+		/// The math of pBundle, its text asset "Math".
+		/// </summary>
+		public MathLoader(PhantomAssetBundle pBundle) : this(((UnityEngine.TextAsset)pBundle.Load("Math", typeof(UnityEngine.TextAsset))).text)
+		{
 		}
 
 		/// <summary>

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace RENNOTIA.Foundation.Slot.CrystalForest
 {
 	/// <summary>
@@ -8,7 +6,7 @@ namespace RENNOTIA.Foundation.Slot.CrystalForest
 	public class CrystalForestMathObderel96Percent : CrystalForestMathClass
 	{
 		public CrystalForestMathObderel96Percent()
-			: base( new MathLoader( ( (TextAsset)PhantomAssetBundle.LoadFromFile( "CrystalForest.unity3d" ).Load( "Math", typeof( TextAsset ) ) ).text ) )
+			: base( new MathLoader( PhantomAssetBundle.LoadFromFile( "CrystalForest.unity3d" ) ) )
 		{
 		}
 	}

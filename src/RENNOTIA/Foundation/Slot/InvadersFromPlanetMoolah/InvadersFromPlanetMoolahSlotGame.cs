@@ -327,7 +327,7 @@ namespace RENNOTIA.Foundation.Slot.InvadersFromPlanetMoolah
 
 		public override void InitMathModel()
 		{
-			m_pMathLoader = new MathLoader(((TextAsset)bundle1.Load("Math", typeof(TextAsset))).text);
+			m_pMathLoader = new MathLoader(bundle1);
 		}
 
 		/// <summary>

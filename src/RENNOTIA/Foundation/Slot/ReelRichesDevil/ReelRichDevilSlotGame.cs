@@ -645,13 +645,14 @@ namespace RENNOTIA.Foundation.Slot.ReelRichesDevil
 		public override void InitMathModel()
 		{
 			base.InitMathModel();
-			MathLoader pMath = new MathLoader(((TextAsset)bundle.Load("Math", typeof(TextAsset))).text);
+			MathLoader pMath = new MathLoader(bundle);
+			long[] i64Emerald = pMath.GetPrizes("Emerald"), i64Ruby = pMath.GetPrizes("Ruby"), i64Sapphire = pMath.GetPrizes("Sapphire"), i64Diamond = pMath.GetPrizes("Diamond");
 			for (int i=0; i<6; i++)
 			{
-				m_iEmeraldPrizeValue[i]	= (int)pMath.GetPrizes("Emerald")[i];
-				m_iRubyPrizeValue[i]	= (int)pMath.GetPrizes("Ruby")[i];
-				m_iSapphirePrizeValue[i]	= (int)pMath.GetPrizes("Sapphire")[i];
-				m_iDiamondPrizeValue[i]	= (int)pMath.GetPrizes("Diamond")[i];
+				m_iEmeraldPrizeValue[i]	= (int)i64Emerald[i];
+				m_iRubyPrizeValue[i]	= (int)i64Ruby[i];
+				m_iSapphirePrizeValue[i]	= (int)i64Sapphire[i];
+				m_iDiamondPrizeValue[i]	= (int)i64Diamond[i];
 			}
 		}
 
