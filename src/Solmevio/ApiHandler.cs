@@ -47,11 +47,18 @@ namespace Solmevio
 		}
 
 		/// <summary>
-		/// An authenticated request from a signed-in player names the player to the server.
+		/// An authenticated request from a signed-in player names the player to the server. With no
+		/// server known for this app nothing is sent and the error callback gets a BaseError.
 		/// </summary>
 		public static void MakeRequest<T>(string url, HttpMethod method, Action<T> success, Action<BaseError> error, string postData, bool authenticated)
 		{
-			IHttpRequest request = httpProvider.MakeRequest(new Uri(new Uri(BaseUrl), url), method);
+			string baseUrl = BaseUrl;
+			if (baseUrl == null)
+			{
+				error(new BaseError());
+				return;
+			}
+			IHttpRequest request = httpProvider.MakeRequest(new Uri(new Uri(baseUrl), url), method);
 			if (authenticated && !PlayerInfo.IsGuest)
 			{
 				request.SetHeader("Authorization", "Player " + PlayerInfo.PlayerID);

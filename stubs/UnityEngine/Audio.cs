@@ -42,7 +42,7 @@ namespace UnityEngine
 
 		public void Stop() { playing = false; }
 
-		/// <summary>Ends the sound at the given time; here on the clock of Time.time.</summary>
-		public void SetScheduledEndTime(double time) { endTime = time; }
+		/// <summary>Ends a sound still playing at the given time, on the clock of Time.time; an ended sound stays ended.</summary>
+		public void SetScheduledEndTime(double time) { if (isPlaying) endTime = time; }
 	}
 }

@@ -83,6 +83,8 @@ namespace Games.Tests
 
 			Step(celebrations, 4f);
 			Assert.Equal(200, Shown(celebrations));
+			Assert.Equal(0, Plays("stinger2"));
+			Step(celebrations, 0f);
 			Assert.False(pSamples_Bangups[2].IsPlaying());
 			Assert.Equal(1, Plays("stinger2"));
 			Assert.True(celebrations.pSprite_ParticleLoopController[2].ActionsComplete());
@@ -126,8 +128,7 @@ namespace Games.Tests
 			Assert.Equal(75, Shown(celebrations));
 			Step(celebrations, 7.5f);
 			Assert.Equal(150, Shown(celebrations));
-			Assert.True(celebrations.PlatinumSoundsShouldPlay);
-			celebrations.StopCreditCounterLoop();
+			Step(celebrations, 0f);
 			Assert.False(celebrations.PlatinumSoundsShouldPlay);
 
 			PayOut(150, 10, false);
@@ -170,6 +171,7 @@ namespace Games.Tests
 			Step(celebrations, 0f);
 			Assert.True(pSample_Bangup.IsPlaying() && pSamples_Loop[1].IsPlaying());
 			Step(celebrations, 2f);
+			Step(celebrations, 0f);
 			Assert.Equal(1, Plays("stinger1"));
 			Assert.False(pSamples_Loop[1].IsPlaying());
 			celebrations.StopCreditCounterLoop();
@@ -180,6 +182,7 @@ namespace Games.Tests
 			celebrations.StopCreditCounterLoop();
 			Step(celebrations, 0f);
 			Assert.Equal(2, Plays("stinger1"));
+			Assert.False(pSample_Bangup.IsPlaying());
 
 			celebrations.playTrailingAudioForBangups = true;
 			PayOut(100, 10, false);
@@ -192,6 +195,7 @@ namespace Games.Tests
 			Step(celebrations, 0f);
 			Assert.True(pSample_Music.IsPlaying() && pSample_FSBangup.IsPlaying());
 			Step(celebrations, 2f);
+			Step(celebrations, 0f);
 			Assert.Equal(1, Plays("fsstinger"));
 			Step(celebrations, 0.3f);
 			Assert.False(pSample_Music.IsPlaying() || pSample_FSBangup.IsPlaying());
@@ -222,6 +226,7 @@ namespace Games.Tests
 			Assert.Equal(0f, celebrations.GetFreeSpinMusicVolumeDuringCountup());
 
 			Step(celebrations, 0.5f);
+			Step(celebrations, 0f);
 			Assert.True(celebrations.IsWinAmountQueueEmptyAndNotAdjusting());
 			Assert.False(map._pSample_CoinWin.IsPlaying() || celebrations.pSample_ParticleLoopSamples[3].IsPlaying());
 			Assert.True(pSprite_Award.ActionsComplete());

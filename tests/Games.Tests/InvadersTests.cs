@@ -104,6 +104,9 @@ namespace Games.Tests
 			Assert.Equal(0, game.m_i64Credits);
 			Assert.Equal(new[] { SlotEventTypes.FREE_SPINS_STARTED, SlotEventTypes.FREE_SPINS_ENDED }, events);
 			Assert.All(game.slotReels, r => Assert.Equal(12, r.GetReelLength()));
+			// The next start shows the base strips where free spins left them.
+			int[] iLeft = game.slotReels.Select(r => r.GetReelPosition()).ToArray();
+			Assert.Equal(iLeft, Started().slotReels.Select(r => r.GetReelPosition()));
 
 			// Back in the base game a spin takes the bet again.
 			game.m_i64Credits = 100;

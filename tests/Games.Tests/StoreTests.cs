@@ -213,6 +213,13 @@ namespace Games.Tests
 			Assert.IsType<ApiInternalFailureErrorResponse>(CannedAnswer("HTTP/1.1 500 Internal Server Error\r\nContent-Length: 0\r\nConnection: close\r\n\r\n"));
 			ApiHandler.RequestTimeoutSeconds = 1;
 			Assert.IsType<ApiTimeoutErrorResponse>(CannedAnswer(null));
+
+			// No port set and an app id ApiUrlDictionary does not know (the stand-in's default): no server.
+			Environment.SetEnvironmentVariable(ApiHandler.SERVER_PORT_VARIABLE, null);
+			BaseError noServer = ApplyPromo("WELCOME");
+			Environment.SetEnvironmentVariable(ApiHandler.SERVER_PORT_VARIABLE, port);
+			Assert.Equal(typeof(BaseError), noServer.GetType());
+			Assert.Equal("Something went wrong. Please try again later.", noServer.ErrorMessage);
 		}
 
 		/// <summary>A promo request to a listener that writes the given answer, or never answers.</summary>

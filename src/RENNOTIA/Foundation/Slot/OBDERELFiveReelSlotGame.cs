@@ -323,7 +323,18 @@ namespace RENNOTIA.Foundation.Slot
 			}
 		}
 
-		protected string GetSavedReelKey( int iReel )
+		/// <summary>
+		/// Saves the stops the base strips show, for SetSavedReels at the next start.
+		/// </summary>
+		private void SaveReels()
+		{
+			for( int i = 0; i < slotReels.Length; i++ )
+			{
+				PlayerPrefs.SetInt( GetSavedReelKey( i ), slotReels[i].GetReelPosition() );
+			}
+		}
+
+				protected string GetSavedReelKey( int iReel )
 		{
 			return GetType().Name + "_ReelStop" + iReel;
 		}
@@ -389,10 +400,11 @@ namespace RENNOTIA.Foundation.Slot
 		}
 
 		/// <summary>
-		/// Takes the bet, stops each reel at the scripted stop or a random one, saves the stops, pays
-		/// the winning lines into the credits and presents the result. With too few credits for the
-		/// bet nothing spins. A free spin takes no bet and counts the free spins down; free spins
-		/// awarded on a base spin start them, and the last one ends them.
+		/// Takes the bet, stops each reel at the scripted stop or a random one, pays the winning lines
+		/// into the credits and presents the result. With too few credits for the bet nothing spins.
+		/// A free spin takes no bet and counts the free spins down; free spins awarded on a base spin
+		/// start them, and the last one ends them. The saved stops are always the base strips' own:
+		/// a base spin saves where it landed, and the last free spin where EndFreeSpins left them.
 		/// </summary>
 		public virtual void Spin()
 		{
@@ -413,7 +425,10 @@ namespace RENNOTIA.Foundation.Slot
 			for( int i = 0; i < slotReels.Length; i++ )
 			{
 				slotReels[i].SetReelPosition( iStops != null ? iStops[i] : SDRandomSingleton.Instance.IntRange( 0, slotReels[i].GetReelLength() ) );
-				PlayerPrefs.SetInt( GetSavedReelKey( i ), slotReels[i].GetReelPosition() );
+			}
+			if( !bFreeSpin )
+			{
+				SaveReels();
 			}
 			m_i64LastWinAmount = EvaluatePaylines();
 			m_i64Credits += m_i64LastWinAmount;
@@ -426,6 +441,7 @@ namespace RENNOTIA.Foundation.Slot
 			else if( bFreeSpin && m_iFreeSpinsRemaining == 0 )
 			{
 				EndFreeSpins();
+				SaveReels();
 			}
 		}
 

@@ -95,8 +95,19 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			return iLevel;
 		}
 
+		/// <summary>
+		/// The end of a count-up is acted on in the Update after the meter reached the win, once a
+		/// subclass has updated its own controllers for that frame.
+		/// </summary>
 		public override void Update()
 		{
+			if (m_bCountingUp && m_Accumulator_winAmount.adjustmentList.Size() == 0 && !m_Accumulator_winAmount.IsAdjusting())
+			{
+				m_bCountingUp = false;
+				StopCreditCounterLoop();
+				StopWinMeterCelebrations();
+				StopMainAreaCelebrations();
+			}
 			m_Accumulator_winAmount.Update();
 			if (pMainAreaAward_Sprite[iCurrentCelebrationLevel] != null)
 			{
@@ -105,13 +116,6 @@ namespace RENNOTIA.Foundation.Slot.Hydra
 			if (pSprite_ParticleLoopController[iCurrentCelebrationLevel] != null)
 			{
 				pSprite_ParticleLoopController[iCurrentCelebrationLevel].Update();
-			}
-			if (m_bCountingUp && m_Accumulator_winAmount.adjustmentList.Size() == 0 && !m_Accumulator_winAmount.IsAdjusting())
-			{
-				m_bCountingUp = false;
-				StopCreditCounterLoop();
-				StopWinMeterCelebrations();
-				StopMainAreaCelebrations();
 			}
 		}
 
