@@ -88,16 +88,6 @@ namespace RENNOTIA.Foundation
 			m_fYScale = fScale;
 		}
 
-		public void SetXScale(float fScale)
-		{
-			m_fXScale = fScale;
-		}
-
-		public void SetYScale(float fScale)
-		{
-			m_fYScale = fScale;
-		}
-
 		public void SetVisible(bool bVisible)
 		{
 			m_bVisible = bVisible;

@@ -711,8 +711,8 @@ public class CrystalForestSlotGame : OBDERELFiveReelSlotGame {
 			m_pRetriggerSprite = new PhantomSprite( m_pRetriggerTexture );
 			// 0.39722222 × 720 = 286 on the 720-high reference.
 			m_pRetriggerSprite.SetMidPosition( 0.5f,0.39722222f );
-			m_pRetriggerSprite.SetXScale( 1.35f );
-			m_pRetriggerSprite.SetYScale( 1.78f );
+			m_pRetriggerSprite.SetScaleX( 1.35f );
+			m_pRetriggerSprite.SetScaleY( 1.78f );
 			// Both bonus screens start hidden here.
 			m_pRetriggerSprite.SetVisible( false );
 			
@@ -720,16 +720,16 @@ public class CrystalForestSlotGame : OBDERELFiveReelSlotGame {
 			m_pTransitionOutBonusSprite = new PhantomSprite( m_pTransitionOutBonusTexture ); 
 			// 0.43333334 × 720 = 312 on the 720-high reference.
 			m_pTransitionOutBonusSprite.SetMidPosition( 0.5f,0.43333334f );
-			m_pTransitionOutBonusSprite.SetXScale( 1.24f );
-			m_pTransitionOutBonusSprite.SetYScale( 1.88f );
+			m_pTransitionOutBonusSprite.SetScaleX( 1.24f );
+			m_pTransitionOutBonusSprite.SetScaleY( 1.88f );
 			// This overrides the mid position and scales set just above, so those values only hold
 			// when usingJPSCFormat is false. In JPSC format the mid height 0.39722222 × 720 = 286
 			// is the same one the retrigger sprite uses.
 			if( usingJPSCFormat )
 			{
 				m_pTransitionOutBonusSprite.SetMidPosition( 0.5f,0.39722222f );
-				m_pTransitionOutBonusSprite.SetXScale( 1.4f );
-				m_pTransitionOutBonusSprite.SetYScale( 1.78f );
+				m_pTransitionOutBonusSprite.SetScaleX( 1.4f );
+				m_pTransitionOutBonusSprite.SetScaleY( 1.78f );
 			}
 			m_pTransitionOutBonusSprite.SetVisible( false );
 			
