@@ -48,6 +48,21 @@ namespace RENNOTIA.Foundation.Slot
 		}
 
 		/// <summary>
+		/// Copies pay set iSet into symbolPays; rows the math data lacks stay as they are.
+		/// </summary>
+		public void CopyPaySet(int iSet, int[,] symbolPays)
+		{
+			int[][] iPays = m_pPaySets[iSet];
+			for (int iSymbol = 0; iSymbol < iPays.Length; iSymbol++)
+			{
+				for (int iCount = 0; iCount < iPays[iSymbol].Length; iCount++)
+				{
+					symbolPays[iSymbol, iCount] = iPays[iSymbol][iCount];
+				}
+			}
+		}
+
+		/// <summary>
 		/// The prize values named sName, null when there are none.
 		/// </summary>
 		public long[] GetPrizes(string sName)

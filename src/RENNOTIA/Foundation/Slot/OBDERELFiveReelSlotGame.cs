@@ -519,6 +519,25 @@ namespace RENNOTIA.Foundation.Slot
 			SlotEventDispatcher.DispatchSlotEvent( new SlotEvent( m_pWinningLines.Count > 0 ? SlotEventTypes.WINNING_SPIN : SlotEventTypes.LOSING_SPIN ) );
 		}
 
+		/// <summary>
+		/// How many times iSymbol shows in the window, spots 1 to 3 of every reel.
+		/// </summary>
+		protected int CountSymbolInView( int iSymbol )
+		{
+			int iCount = 0;
+			foreach( SlotReel pReel in slotReels )
+			{
+				for( int iSpot = 1; iSpot <= 3; iSpot++ )
+				{
+					if( pReel.GetReelSymbol( iSpot ) == iSymbol )
+					{
+						iCount++;
+					}
+				}
+			}
+			return iCount;
+		}
+
 		public List<WinningPayline> GetWinningLines()
 		{
 			return m_pWinningLines;

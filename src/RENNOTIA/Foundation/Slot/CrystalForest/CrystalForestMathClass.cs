@@ -28,14 +28,7 @@ namespace RENNOTIA.Foundation.Slot.CrystalForest
 		/// </summary>
 		public void InitSymbolPays( int[,] symbolPays )
 		{
-			int[][] iPays = m_pMathLoader.GetPaySet( 0 );
-			for( int iSymbol = 0; iSymbol < iPays.Length; iSymbol++ )
-			{
-				for( int iCount = 0; iCount < iPays[iSymbol].Length; iCount++ )
-				{
-					symbolPays[iSymbol, iCount] = iPays[iSymbol][iCount];
-				}
-			}
+			m_pMathLoader.CopyPaySet( 0, symbolPays );
 		}
 
 		/// <summary>

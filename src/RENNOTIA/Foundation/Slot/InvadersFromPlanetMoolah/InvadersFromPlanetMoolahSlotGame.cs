@@ -202,6 +202,10 @@ namespace RENNOTIA.Foundation.Slot.InvadersFromPlanetMoolah
 		protected PhantomSprite[,] m_pGuyUpSprite = new PhantomSprite[5, 3];
 		protected PhantomSprite[,] m_pOldLadyUpSprite = new PhantomSprite[5, 3];
 		protected PhantomSprite[,] m_pOldManUpSprite = new PhantomSprite[5, 3];
+		/// <summary>
+		/// Every beam-up sprite above, gathered once for Update.
+		/// </summary>
+		private List<PhantomSprite> m_pBeamUpSprites = new List<PhantomSprite>();
 
 		/// <summary>
 		/// Replaces the free-spin strips on all five reels and gives each reel a random start. It
@@ -336,11 +340,7 @@ namespace RENNOTIA.Foundation.Slot.InvadersFromPlanetMoolah
 		public override void InitSymbolPays()
 		{
 			base.InitSymbolPays();
-			int[][] iPays = m_pMathLoader.GetPaySet(0);
-			for (int i = 0; i < iPays.Length; i++)
-			{
-				AddSymbolPay(i, iPays[i][0], iPays[i][1], iPays[i][2], iPays[i][3], iPays[i][4]);
-			}
+			m_pMathLoader.CopyPaySet(0, symbolPays);
 		}
 
 		/// <summary>
@@ -370,14 +370,7 @@ namespace RENNOTIA.Foundation.Slot.InvadersFromPlanetMoolah
 		{
 			long iFreeSpinSymbol = m_pMathLoader.GetPrizes("FreeSpinSymbol")[0];
 			long[] iFreeSpins = m_pMathLoader.GetPrizes("FreeSpins");
-			int iCount = 0;
-			for (int reel = 0; reel < slotReels.Length; reel++)
-			{
-				for (int spot = 1; spot <= 3; spot++)
-				{
-					if (slotReels[reel].GetReelSymbol(spot) == iFreeSpinSymbol) iCount++;
-				}
-			}
+			int iCount = CountSymbolInView((int)iFreeSpinSymbol);
 			return (int)iFreeSpins[System.Math.Min(iCount, iFreeSpins.Length - 1)];
 		}
 
@@ -413,6 +406,14 @@ namespace RENNOTIA.Foundation.Slot.InvadersFromPlanetMoolah
 					m_pOldManUpSprite[reel, i].CreateFromTileMap(m_pOldManUpSymbolTilemap);
 				}
 			}
+			m_pBeamUpSprites.Clear();
+			foreach (System.Array pSprites in new System.Array[] { m_pAlienCowSprite, m_pBeamSprite, m_pCascadeSymbolSprite, m_pCowsUpSprite, m_pDogAndGalUpSprite, m_pGuyUpSprite, m_pOldLadyUpSprite, m_pOldManUpSprite })
+			{
+				foreach (PhantomSprite pSprite in pSprites)
+				{
+					m_pBeamUpSprites.Add(pSprite);
+				}
+			}
 		}
 
 		/// <summary>
@@ -421,12 +422,9 @@ namespace RENNOTIA.Foundation.Slot.InvadersFromPlanetMoolah
 		public override void Update()
 		{
 			base.Update();
-			foreach (System.Array pSprites in new System.Array[] { m_pAlienCowSprite, m_pBeamSprite, m_pCascadeSymbolSprite, m_pCowsUpSprite, m_pDogAndGalUpSprite, m_pGuyUpSprite, m_pOldLadyUpSprite, m_pOldManUpSprite })
+			foreach (PhantomSprite pSprite in m_pBeamUpSprites)
 			{
-				foreach (PhantomSprite pSprite in pSprites)
-				{
-					pSprite.Update();
-				}
+				pSprite.Update();
 			}
 		}
 

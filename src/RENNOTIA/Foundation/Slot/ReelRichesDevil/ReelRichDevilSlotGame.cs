@@ -663,16 +663,7 @@ namespace RENNOTIA.Foundation.Slot.ReelRichesDevil
 		protected override void PresentSpinResult()
 		{
 			base.PresentSpinResult();
-			int iFireballs = 0;
-			for (int iReel=0; iReel<NUMBER_OF_REELS; iReel++)
-			{
-				for (int iSpot=1; iSpot<=3; iSpot++)
-				{
-					if (slotReels[iReel].GetReelSymbol(iSpot) == REEL_RICH_DEVIL_SYMBOL_FIREBALL)
-						iFireballs++;
-				}
-			}
-			if (iFireballs >= REEL_RICH_DEVIL_NUMBER_OF_BONUS_TRIGGERS)
+			if (CountSymbolInView(REEL_RICH_DEVIL_SYMBOL_FIREBALL) >= REEL_RICH_DEVIL_NUMBER_OF_BONUS_TRIGGERS)
 			{
 				bonusTrig.Play();
 				StartBonus(REEL_RICH_DEVIL_BONUS_REEL_HOT);
@@ -688,15 +679,9 @@ namespace RENNOTIA.Foundation.Slot.ReelRichesDevil
 		{
 			base.StartBonus(iBonusID);
 			int i;
-			for (i=0; i<4; i++)
-				m_iFireballPrizeTier[i] = i;
-			for (i=3; i>0; i--)
-			{
-				int j = SDRandomSingleton.Instance.IntRange(0, i + 1);
-				int iTier = m_iFireballPrizeTier[i];
-				m_iFireballPrizeTier[i] = m_iFireballPrizeTier[j];
-				m_iFireballPrizeTier[j] = iTier;
-			}
+			PhantomArrayList<int> pTiers = new PhantomArrayList<int> { 0, 1, 2, 3 };
+			pTiers.Shuffle();
+			pTiers.CopyTo(m_iFireballPrizeTier);
 			m_bNeedToDoBonusPick = true;
 			m_bDoingBonusDoublePick = false;
 			m_bDoingBonusTriplePick = false;
