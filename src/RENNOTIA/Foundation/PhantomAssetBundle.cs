@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 
@@ -10,13 +11,11 @@ namespace RENNOTIA.Foundation
 	/// </summary>
 	public class PhantomAssetBundle
 	{
-		public string m_sName;
 		private AssetBundle m_pBundle;
-		private TexturePackerJsonModel m_pJsonData;
+		private Dictionary<string, TexturePackerJsonModel> m_pDict_JsonData = new Dictionary<string, TexturePackerJsonModel>();
 
-		private PhantomAssetBundle(string sName, AssetBundle pBundle)
+		private PhantomAssetBundle(AssetBundle pBundle)
 		{
-			m_sName = sName;
 			m_pBundle = pBundle;
 		}
 
@@ -26,7 +25,7 @@ namespace RENNOTIA.Foundation
 		public static PhantomAssetBundle LoadFromFile(string sName)
 		{
 			AssetBundle pBundle = AssetBundle.LoadFromFile(Path.Combine(Application.streamingAssetsPath, sName));
-			return pBundle == null ? null : new PhantomAssetBundle(sName, pBundle);
+			return pBundle == null ? null : new PhantomAssetBundle(pBundle);
 		}
 
 		public UnityEngine.Object Load(string sName, Type type)
@@ -35,21 +34,26 @@ namespace RENNOTIA.Foundation
 		}
 
 		/// <summary>
-		/// The bundle's texture atlas, read once; null when the bundle has none.
+		/// The bundle's texture atlas; null when the bundle has none.
 		/// </summary>
 		public TexturePackerJsonModel GetJsonData()
 		{
-			if (m_pJsonData == null)
-			{
-				m_pJsonData = GetJsonData("atlas");
-			}
-			return m_pJsonData;
+			return GetJsonData("atlas");
 		}
 
+		/// <summary>
+		/// The atlas sAtlas, read once; null when the bundle has none of that name.
+		/// </summary>
 		public TexturePackerJsonModel GetJsonData(string sAtlas)
 		{
-			TextAsset pText = (TextAsset)Load(sAtlas, typeof(TextAsset));
-			return pText == null ? null : new TexturePackerJsonModel(pText.text, this);
+			TexturePackerJsonModel pAtlas;
+			if (!m_pDict_JsonData.TryGetValue(sAtlas, out pAtlas))
+			{
+				TextAsset pText = (TextAsset)Load(sAtlas, typeof(TextAsset));
+				pAtlas = pText == null ? null : new TexturePackerJsonModel(pText.text, this);
+				m_pDict_JsonData[sAtlas] = pAtlas;
+			}
+			return pAtlas;
 		}
 
 		/// <summary>

@@ -9,14 +9,8 @@ namespace RENNOTIA.Foundation
 	/// </summary>
 	public class PhantomFont
 	{
-		private Texture2D m_pTexture;
 		private float m_fPixelWidth;
-		private float m_fPixelHeight;
-		private int m_iCharHeight;
-		private int m_iSpacing;
 		private float m_fNextCharX;
-		private float m_fScreenPixelWidth = 1280f;
-		private float m_fScreenPixelHeight = 720f;
 		private Dictionary<char, PhantomRect> m_pDict_CharRects = new Dictionary<char, PhantomRect>();
 		private Dictionary<char, PhantomTexture> m_pDict_CharTextures = new Dictionary<char, PhantomTexture>();
 
@@ -25,9 +19,7 @@ namespace RENNOTIA.Foundation
 		/// </summary>
 		public PhantomFont(Texture2D pTexture, float fPixelWidth, float fPixelHeight)
 		{
-			m_pTexture = pTexture;
 			m_fPixelWidth = fPixelWidth;
-			m_fPixelHeight = fPixelHeight;
 		}
 
 		/// <summary>
@@ -37,8 +29,6 @@ namespace RENNOTIA.Foundation
 		public PhantomFont(Texture2D pTexture, int iCharWidth, int iCharHeight, int iSpacing, float fPixelWidth, int iPixelHeight)
 			: this(pTexture, fPixelWidth, iPixelHeight)
 		{
-			m_iCharHeight = iCharHeight;
-			m_iSpacing = iSpacing;
 		}
 
 		/// <summary>
@@ -46,7 +36,6 @@ namespace RENNOTIA.Foundation
 		/// </summary>
 		public PhantomFont(TexturePackerJsonModel pAtlas, string sPrefix, int iStageWidth, int iStageHeight)
 		{
-			m_pTexture = pAtlas.m_pTexture2D;
 			foreach (KeyValuePair<char, string> pChar in pAtlas.GetCharacterFrames(sPrefix))
 			{
 				m_pDict_CharTextures.Add(pChar.Key, new PhantomTexture(pAtlas, pChar.Value, iStageWidth, iStageHeight));
@@ -71,12 +60,11 @@ namespace RENNOTIA.Foundation
 		}
 
 		/// <summary>
-		/// The screen size in pixels that the font's pixel sizes are given for.
+		/// The screen size in pixels that the font's pixel sizes are given for; the rects here are
+		/// fractions already, so nothing depends on it.
 		/// </summary>
 		public void SetPixelPerScreenDimensions(float fWidth, float fHeight)
 		{
-			m_fScreenPixelWidth = fWidth;
-			m_fScreenPixelHeight = fHeight;
 		}
 	}
 }

@@ -14,7 +14,6 @@ namespace RENNOTIA.Foundation
 	{
 		private PhantomTexture m_pTexture;
 		private PhantomTileMap m_pTileMap;
-		private PhantomParticleSystem m_pParticleSystem;
 		private PhantomPoint m_pointMid;
 		private float m_fXScale = 1f;
 		private float m_fYScale = 1f;
@@ -22,7 +21,6 @@ namespace RENNOTIA.Foundation
 		private PhantomColor m_pColor = new PhantomColor(1f, 1f, 1f, 1f);
 		private float m_fFadeLevel = 1f;
 		private int m_iCurrentTile;
-		private bool m_bAnimating;
 		private string m_sText;
 		private List<PhantomSpriteQueuedAction> m_pList_Actions = new List<PhantomSpriteQueuedAction>();
 
@@ -37,7 +35,6 @@ namespace RENNOTIA.Foundation
 
 		public PhantomSprite(PhantomParticleSystem pParticleSystem)
 		{
-			m_pParticleSystem = pParticleSystem;
 		}
 
 		/// <summary>
@@ -193,7 +190,6 @@ namespace RENNOTIA.Foundation
 
 		public void StopAnimation()
 		{
-			m_bAnimating = false;
 		}
 
 		public void KillParticles()
@@ -251,9 +247,6 @@ namespace RENNOTIA.Foundation
 					break;
 				case PhantomSpriteQueuedActionTypes.CHANGE_TEXT:
 					m_sText = pAction.sText;
-					break;
-				case PhantomSpriteQueuedActionTypes.START_ANIMATION:
-					m_bAnimating = true;
 					break;
 				}
 				if (fProgress >= 1f)

@@ -9,7 +9,6 @@ namespace RENNOTIA.Foundation.Slot
 		protected int iUpdateStyle;
 		protected int iUpdatesTilChange;
 		protected int iUpdateChecks;
-		private SlotEventTypes eUpdateCheckSlotEvent = SlotEventTypes.NONE;
 
 		/// <summary>
 		/// How many times the text has changed.
@@ -23,15 +22,10 @@ namespace RENNOTIA.Foundation.Slot
 		}
 
 		/// <summary>
-		/// Replaces the event type that counts as an update check.
+		/// Events of type eType count as update checks.
 		/// </summary>
 		protected void SetUpdateCheckSlotEvent( SlotEventTypes eType )
 		{
-			if( eUpdateCheckSlotEvent != SlotEventTypes.NONE )
-			{
-				SlotEventDispatcher.RemoveSlotEventListener( eUpdateCheckSlotEvent, HandleUpdateInfoTextCheck );
-			}
-			eUpdateCheckSlotEvent = eType;
 			SlotEventDispatcher.AddSlotEventListener( eType, HandleUpdateInfoTextCheck );
 		}
 

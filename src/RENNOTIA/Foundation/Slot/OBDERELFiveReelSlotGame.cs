@@ -168,24 +168,18 @@ namespace RENNOTIA.Foundation.Slot
 		}
 
 		/// <summary>
-		/// The paybox and payline drawables at their textures' own size; a game may size them again
-		/// after this.
+		/// The base draws nothing of its own; a game builds its drawables, the paybox and payline
+		/// ones at the size it shows them, after calling this.
 		/// </summary>
 		public virtual void InitPhantomTextures()
 		{
-			obderelInnerPaybox = new PhantomTexture( obderelInnerPayboxTexture );
-			obderelOuterPaybox = new PhantomTexture( obderelOuterPayboxTexture );
-			obderelPayline = new PhantomTexture( obderelPaylineTexture );
-			obderelPaylineSurround = new PhantomTexture( obderelPaylineSurroundTexture );
 		}
 
 		/// <summary>
-		/// The payline animation: the first bundle's atlas frames "obderelPaylineAnimation0", ...,
-		/// none when the atlas has none.
+		/// The base animates nothing of its own; a game builds its tile maps after calling this.
 		/// </summary>
 		public virtual void InitPhantomTileMaps()
 		{
-			obderelPaylineAnimationTileMap = new PhantomTileMap( m_pMainBundle.GetJsonData(), "obderelPaylineAnimation", 1280, 720 );
 		}
 
 		/// <summary>

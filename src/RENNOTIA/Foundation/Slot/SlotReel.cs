@@ -7,11 +7,8 @@ namespace RENNOTIA.Foundation.Slot
 	/// </summary>
 	public class SlotReel
 	{
-		private int m_iReelID;
-		private SlotGame m_pGame;
 		private int[] m_iReelStrip;
 		private int m_iReelPosition;
-		private bool m_bBounceEnabled = true;
 
 		/// <summary>
 		/// Until InitReelStrip gives it a strip, the reel holds each of the game's iSymbolCount
@@ -19,8 +16,6 @@ namespace RENNOTIA.Foundation.Slot
 		/// </summary>
 		public SlotReel( int iReelID, int iSymbolCount, SlotGame pGame )
 		{
-			m_iReelID = iReelID;
-			m_pGame = pGame;
 			m_iReelStrip = new int[iSymbolCount];
 			for( int i = 0; i < iSymbolCount; i++ )
 			{
@@ -66,11 +61,10 @@ namespace RENNOTIA.Foundation.Slot
 		}
 
 		/// <summary>
-		/// Whether the reel bounces as it lands.
+		/// Whether the reel bounces as it lands; a reel here lands at once, so there is no bounce.
 		/// </summary>
 		public void SetBounceEnabled( bool bEnabled )
 		{
-			m_bBounceEnabled = bEnabled;
 		}
 	}
 }

@@ -23,7 +23,6 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD
 		protected PhantomSample pSample_FreeSpinsStinger;
 		protected PhantomSample m_pSlotCounterLoop;
 
-		private int m_iGraphicsMode;
 		private OriginalIPSlotCelebrationsSample[] m_celebrationSamples = new OriginalIPSlotCelebrationsSample[HydraSlotCelebrationsEnums.SLOT_CELEBRATION_LEVEL_COUNT];
 		private List<PhantomSample[]> m_pSamples_Voice = new List<PhantomSample[]>();
 		private PhantomSample[] m_pSamples_Win;
@@ -88,7 +87,6 @@ namespace RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD
 
 		public void AddEffects(int iGraphicsMode)
 		{
-			m_iGraphicsMode = iGraphicsMode;
 		}
 
 		/// <summary>
