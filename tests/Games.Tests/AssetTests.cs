@@ -18,13 +18,13 @@ public class AssetTests
 	static PhantomAssetBundle Bundle(string sName) => PhantomAssetBundle.LoadFromFile(sName + ".unity3d");
 
 	// The texture is the atlas frame sFrame of the bundle.
-	static void Frame(string sBundle, string sFrame, PhantomTexture pTexture) =>
-		Assert.Equal(new PhantomTexture(Bundle(sBundle).GetJsonData(), sFrame, 1280, 720).m_rectUV, pTexture.m_rectUV);
+	static void Frame(PhantomAssetBundle pBundle, string sFrame, PhantomTexture pTexture) =>
+		Assert.Equal(new PhantomTexture(pBundle.GetJsonData(), sFrame, 1280, 720).m_rectUV, pTexture.m_rectUV);
 
-	static void Tile(string sBundle, string sFrame, AnimatingComposition pAnim)
+	static void Tile(PhantomAssetBundle pBundle, string sFrame, AnimatingComposition pAnim)
 	{
 		AnimatingTileMap pTile = (AnimatingTileMap)pAnim;
-		Frame(sBundle, sFrame, pTile.m_pStaticTileMap.GetFrame(pTile.m_iStaticTile));
+		Frame(pBundle, sFrame, pTile.m_pStaticTileMap.GetFrame(pTile.m_iStaticTile));
 	}
 
 	static string Clip(PhantomSample pSample) => pSample.m_pClip.name;
@@ -32,16 +32,17 @@ public class AssetTests
 	[Fact]
 	public void Clue2MapHoldsItsAssetsInOrder()
 	{
-		Clue2AssetMap m = new Clue2AssetMap(Bundle("Clue2"), 1280, 720);
-		Frame("Clue2", "YellowCardTitle_03", m.pTextures_PickemTitles[1]);
-		Frame("Clue2", "BlueCardIMG_02", m.pTextures_PickemImages[5]);
-		Frame("Clue2", "Pg01Paylines", m.pDict_HelpPageTextures[1][3]);
+		PhantomAssetBundle pBundle = Bundle("Clue2");
+		Clue2AssetMap m = new Clue2AssetMap(pBundle, 1280, 720);
+		Frame(pBundle, "YellowCardTitle_03", m.pTextures_PickemTitles[1]);
+		Frame(pBundle, "BlueCardIMG_02", m.pTextures_PickemImages[5]);
+		Frame(pBundle, "Pg01Paylines", m.pDict_HelpPageTextures[1][3]);
 		Assert.Equal(m.pCoords.GetRect(9), m.pDict_HelpPageCoords[1][3]);
 		Assert.Equal(7, m.pDict_HelpPageCoords[3].Count);
-		Frame("Clue2", "LibraryInfotext", m.pDict_RoomInfotextTileMaps[3].GetFrame(1));
-		Tile("Clue2", "KnifeSymbol", m.pAnims_Symbols[5]);
-		Tile("Clue2", "FeaturesKingSymbol", m.pAnims_Symbols[25]);
-		Tile("Clue2", "ConsBlueSuspectSymbol", m.pAnims_SymbolsSmall[22]);
+		Frame(pBundle, "LibraryInfotext", m.pDict_RoomInfotextTileMaps[3].GetFrame(1));
+		Tile(pBundle, "KnifeSymbol", m.pAnims_Symbols[5]);
+		Tile(pBundle, "FeaturesKingSymbol", m.pAnims_Symbols[25]);
+		Tile(pBundle, "ConsBlueSuspectSymbol", m.pAnims_SymbolsSmall[22]);
 		AnimatingAEComposition pWild = (AnimatingAEComposition)m.pAnims_SymbolsSmall[19];
 		Assert.NotSame(m.pAEComp_FGWildAnim, pWild);
 		Assert.True(pWild.m_bLoop);
@@ -60,11 +61,12 @@ public class AssetTests
 	[Fact]
 	public void MonopolyWheelMapHoldsItsAssetsInOrder()
 	{
-		MonopolyWheelLuxuryDiamondsAssetMap m = new MonopolyWheelLuxuryDiamondsAssetMap(Bundle("MonopolyWheelLuxuryDiamonds"), 1280, 720);
-		Tile("MonopolyWheelLuxuryDiamonds", "SymbolF", m.pAnims_Symbols[5]);
+		PhantomAssetBundle pBundle = Bundle("MonopolyWheelLuxuryDiamonds");
+		MonopolyWheelLuxuryDiamondsAssetMap m = new MonopolyWheelLuxuryDiamondsAssetMap(pBundle, 1280, 720);
+		Tile(pBundle, "SymbolF", m.pAnims_Symbols[5]);
 		Assert.Equal(m.pAnim_MrMon.m_pAnimTileMap.GetNumFrames() - 1, m.pAnim_MrMon.m_iEndTile);
 		Assert.Equal(8, m.pList_SeamOptions.Count);
-		Frame("MonopolyWheelLuxuryDiamonds", "Seam08", m.pList_SeamOptions[7]);
+		Frame(pBundle, "Seam08", m.pList_SeamOptions[7]);
 		Assert.Equal(3, m.pAEComps_ReelOverlays.Length);
 		Assert.Equal(22, m.pAEComps_ReelOverlays[2].Length);
 		Assert.Equal(7, m.pAEComps_ReelOverlays[1][7][0].m_iStartFrame);
@@ -81,11 +83,12 @@ public class AssetTests
 	[Fact]
 	public void QuickHitMapHoldsItsAssetsInOrder()
 	{
-		QuickHitPlatinumHDAssetMap m = new QuickHitPlatinumHDAssetMap(Bundle("QuickHitPlatinumHD"), 1280, 720);
-		Frame("QuickHitPlatinumHD", "HelpText_10", m.pTextures_HelpText[9]);
+		PhantomAssetBundle pBundle = Bundle("QuickHitPlatinumHD");
+		QuickHitPlatinumHDAssetMap m = new QuickHitPlatinumHDAssetMap(pBundle, 1280, 720);
+		Frame(pBundle, "HelpText_10", m.pTextures_HelpText[9]);
 		Assert.Equal(13, m.pTextures_HelpSymbol.Length);
-		Frame("QuickHitPlatinumHD", "SevenMeter", m.pTileMap_LeftMeters.GetFrame(1));
-		Tile("QuickHitPlatinumHD", "PlatinumSymbol", m.pAnims_BaseSymbols[10]);
+		Frame(pBundle, "SevenMeter", m.pTileMap_LeftMeters.GetFrame(1));
+		Tile(pBundle, "PlatinumSymbol", m.pAnims_BaseSymbols[10]);
 		Assert.Equal("reelspin4", Clip(m.pSamples_ReelSpin[3]));
 		Assert.Equal(3, m.pParticles_RedChaser.Length);
 		Assert.NotSame(m.pParticles_RedChaser[0], m.pParticles_RedChaser[1]);
@@ -95,9 +98,10 @@ public class AssetTests
 	[Fact]
 	public void CashWizardMapHoldsItsAssetsAndVoiceLines()
 	{
-		CashWizardAssetMap m = new CashWizardAssetMap(Bundle("CashWizard"), 1280, 720);
-		Tile("CashWizard", "FG_Sym_BONUS", m.pAnims_SymbolsFG[10]);
-		Tile("CashWizard", "Sym_WILD", m.pAnims_Symbols[9]);
+		PhantomAssetBundle pBundle = Bundle("CashWizard");
+		CashWizardAssetMap m = new CashWizardAssetMap(pBundle, 1280, 720);
+		Tile(pBundle, "FG_Sym_BONUS", m.pAnims_SymbolsFG[10]);
+		Tile(pBundle, "Sym_WILD", m.pAnims_Symbols[9]);
 		Assert.NotNull(m.pAEComps_HelpPages[7]);
 		Assert.Equal("ReelSpin_11", Clip(m.pSamples_ReelSpin[10]));
 		Assert.True(m.pParticle_Sym_Wild_Hit.m_bLoop);
@@ -111,9 +115,10 @@ public class AssetTests
 	[Fact]
 	public void OohAahDraculaMapHoldsItsAssetsAndLooksUpSamplesAndRects()
 	{
-		OohAahDraculaAssetMap m = new OohAahDraculaAssetMap(Bundle("OohAahDracula"), 1280, 720);
-		Frame("OohAahDracula", "Graves06", m._pTexture_Graves[5]);
-		Frame("OohAahDracula", "GravesGlow03", m._pTextures_GraveGlows[2]);
+		PhantomAssetBundle pBundle = Bundle("OohAahDracula");
+		OohAahDraculaAssetMap m = new OohAahDraculaAssetMap(pBundle, 1280, 720);
+		Frame(pBundle, "Graves06", m._pTexture_Graves[5]);
+		Frame(pBundle, "GravesGlow03", m._pTextures_GraveGlows[2]);
 		CoordLoader pCoords = m.GetCoordLoader("OohAahDracula_Coords");
 		Assert.Equal(pCoords.GetRect(83), m._pRectGraveCoords[1][5]);
 		Assert.Equal("OhhAhhDractitleFast", Clip(m.GetSlotIntroSample()));
@@ -127,14 +132,15 @@ public class AssetTests
 	[Fact]
 	public void LadyRobinHoodMapHoldsItsAssetsInOrder()
 	{
-		LadyRobinHoodAssetMap m = new LadyRobinHoodAssetMap(Bundle("LadyRobinHood"), 1280, 720);
-		Frame("LadyRobinHood", "HelpScreen_07", m.pTextures_HelpPage[6]);
+		PhantomAssetBundle pBundle = Bundle("LadyRobinHood");
+		LadyRobinHoodAssetMap m = new LadyRobinHoodAssetMap(pBundle, 1280, 720);
+		Frame(pBundle, "HelpScreen_07", m.pTextures_HelpPage[6]);
 		Assert.Same(m.pTileMap_Arrow_In_C_B, m.pTileMaps_Arrows_In[9]);
 		Assert.Same(m.pAEC_ArrowAEnd_A_REEL2, m.pAEC_BullsEyeSparks[0]);
 		Assert.Equal(20, m.pTileMap_MarkerA.GetNumFrames());
-		Frame("LadyRobinHood", "MarkerA_20", m.pTileMap_MarkerA.GetFrame(19));
-		Frame("LadyRobinHood", "WhiteMarkerLock_10", m.pTileMap_StaticLockedMarkers.GetFrame(1));
-		Frame("LadyRobinHood", "FGLadyRobinHoodSymbol_01", m.pTileMap_FreeStaticSymbols.GetFrame(1));
+		Frame(pBundle, "MarkerA_20", m.pTileMap_MarkerA.GetFrame(19));
+		Frame(pBundle, "WhiteMarkerLock_10", m.pTileMap_StaticLockedMarkers.GetFrame(1));
+		Frame(pBundle, "FGLadyRobinHoodSymbol_01", m.pTileMap_FreeStaticSymbols.GetFrame(1));
 		Assert.Equal(19, m.pAnims_MarkerA.m_iEndTile);
 		Assert.NotNull(m.coordLoader_LRH);
 	}
@@ -142,12 +148,13 @@ public class AssetTests
 	[Fact]
 	public void PlayboyBunnyPartyMapHoldsItsAssetsInOrder()
 	{
-		PlayboyBunnyPartyAssetMap m = new PlayboyBunnyPartyAssetMap(Bundle("PlayboyBunnyParty"), 1280, 720);
-		Tile("PlayboyBunnyParty", "JSymbol", m.pAnims_SymbolsBase[10]);
+		PhantomAssetBundle pBundle = Bundle("PlayboyBunnyParty");
+		PlayboyBunnyPartyAssetMap m = new PlayboyBunnyPartyAssetMap(pBundle, 1280, 720);
+		Tile(pBundle, "JSymbol", m.pAnims_SymbolsBase[10]);
 		Assert.NotSame(m.pAnims_SymbolsBase[10], m.pAnims_SymbolsBase[9]);
-		Tile("PlayboyBunnyParty", "BlueCircle", m.pAnims_SymbolsFree[16]);
-		Tile("PlayboyBunnyParty", "SuperGigOneX", m.pAnims_SuperGigSymbols[3]);
-		Frame("PlayboyBunnyParty", "FSStaticOne20", m.pTextures_ExplodingWild[19]);
+		Tile(pBundle, "BlueCircle", m.pAnims_SymbolsFree[16]);
+		Tile(pBundle, "SuperGigOneX", m.pAnims_SuperGigSymbols[3]);
+		Frame(pBundle, "FSStaticOne20", m.pTextures_ExplodingWild[19]);
 		Assert.Same(m.pDict_MultiplierTileMaps[1], m.pDict_MultiplierTileMaps[2]);
 		Assert.Equal(29, m.pAEComp_GIGAnims_SuperGigMultiplierReelReveal_AECompData.m_iEndFrame);
 		Assert.Equal("9GIGIntro", Clip(m.pDict_GigIntroSamples[2]));

@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Linq;
-using System.Reflection;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.Hydra;
@@ -12,6 +10,7 @@ using RENNOTIA.Foundation.Slot.Hydra.OriginalIP2015HD.FrozenInfernoHD;
 using RENNOTIA.Foundation.Slot.Hydra.Velranex.QuickHitPBWS;
 using UnityEngine;
 using Xunit;
+using static Games.Tests.TestHelpers;
 
 namespace Games.Tests
 {
@@ -25,7 +24,7 @@ namespace Games.Tests
 
 		public void Dispose()
 		{
-			((IDictionary)typeof(SlotEventDispatcher).GetField("m_pListeners", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+			ClearSlotEventListeners();
 			Time.time = 0f;
 			AudioSource.played.Clear();
 		}
@@ -42,7 +41,7 @@ namespace Games.Tests
 
 		private static long Shown(HydraSlotCelebrations celebrations)
 		{
-			return ((Accumulator)typeof(HydraSlotCelebrations).GetField("m_Accumulator_winAmount", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(celebrations)).GetValue();
+			return Field<Accumulator>(celebrations, "m_Accumulator_winAmount").GetValue();
 		}
 
 		private static int Plays(string sName)

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.InvadersFromPlanetMoolah;
 using UnityEngine;
 using Xunit;
+using static Games.Tests.TestHelpers;
 
 namespace Games.Tests
 {
@@ -40,19 +40,9 @@ namespace Games.Tests
 		/// <summary>The game on a GameObject as the scene puts it, with its three bundles, one frame stepped.</summary>
 		private InvadersFromPlanetMoolahSlotGame Started()
 		{
-			GameObject go = new GameObject("InvadersFromPlanetMoolah");
-			gameObjects.Add(go);
-			InvadersFromPlanetMoolahSlotGame game = go.AddComponent<InvadersFromPlanetMoolahSlotGame>();
-			game.assetBundleNames = new[] { "InvadersFromPlanetMoolah1.unity3d", "InvadersFromPlanetMoolah2.unity3d", "InvadersFromPlanetMoolah3.unity3d" };
-			game.m_i64Credits = 1000;
-			go.SendMessage("Start");
-			go.SendMessage("Update");
+			InvadersFromPlanetMoolahSlotGame game = StartedGame<InvadersFromPlanetMoolahSlotGame>("InvadersFromPlanetMoolah", true, "InvadersFromPlanetMoolah1.unity3d", "InvadersFromPlanetMoolah2.unity3d", "InvadersFromPlanetMoolah3.unity3d");
+			gameObjects.Add(game.gameObject);
 			return game;
-		}
-
-		private static T Field<T>(object o, string sName)
-		{
-			return (T)o.GetType().GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 		}
 
 		private static void Spin(InvadersFromPlanetMoolahSlotGame game, params int[] iStops)

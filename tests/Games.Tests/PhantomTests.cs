@@ -21,7 +21,7 @@ namespace Games.Tests
 			Graphics.drawCalls.Clear();
 		}
 
-		private static PhantomSprite NewSprite(string sName)
+		internal static PhantomSprite NewSprite(string sName)
 		{
 			return new PhantomSprite(new PhantomTexture(new Texture2D(8, 8) { name = sName }));
 		}

@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.ReelRichesDevil;
 using UnityEngine;
 using Xunit;
+using static Games.Tests.TestHelpers;
 
 namespace Games.Tests
 {
@@ -27,13 +27,9 @@ namespace Games.Tests
 		}
 
 		/// <summary>The game on a GameObject as the scene puts it, started with 1000 credits.</summary>
-		private ReelRichDevilSlotGame Started()
+		private void Started()
 		{
-			game = new GameObject("ReelRichDevil").AddComponent<ReelRichDevilSlotGame>();
-			game.assetBundleNames = new[] { "ReelRichDevil.unity3d" };
-			game.m_i64Credits = 1000;
-			game.SendMessage("Start");
-			return game;
+			game = StartedGame<ReelRichDevilSlotGame>("ReelRichDevil", false, "ReelRichDevil.unity3d");
 		}
 
 		private long Spin(params int[] iStops)
@@ -46,16 +42,10 @@ namespace Games.Tests
 		}
 
 		/// <summary>Started, and a spin landing three fireballs (reels 0 to 2 at stop 0) takes the bet of 25 and wins 55.</summary>
-		private ReelRichDevilSlotGame InBonus()
+		private void InBonus()
 		{
 			Started();
 			Spin(0, 0, 0, 5, 5);
-			return game;
-		}
-
-		private T Field<T>(string sName)
-		{
-			return (T)typeof(ReelRichDevilSlotGame).GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(game);
 		}
 
 		private void Frames(float fSeconds)
@@ -80,17 +70,17 @@ namespace Games.Tests
 
 		private void PickTier(int iTier)
 		{
-			Click(Field<PhantomSprite[]>("m_pFireballPickSprite")[Array.IndexOf(Field<int[]>("m_iFireballPrizeTier"), iTier)]);
+			Click(Field<PhantomSprite[]>(game, "m_pFireballPickSprite")[Array.IndexOf(Field<int[]>(game, "m_iFireballPrizeTier"), iTier)]);
 		}
 
 		private void PickGem(int iTier, int iSlot, float fSeconds = 6f)
 		{
-			Click(Field<PhantomSprite[]>("m_pBonusGem" + Colors[iTier] + "Sprite")[iSlot], fSeconds);
+			Click(Field<PhantomSprite[]>(game, "m_pBonusGem" + Colors[iTier] + "Sprite")[iSlot], fSeconds);
 		}
 
 		private long BonusWin()
 		{
-			return Field<long>("m_i64BonusWinAmount");
+			return Field<long>(game, "m_i64BonusWinAmount");
 		}
 
 		[Fact]
@@ -99,17 +89,17 @@ namespace Games.Tests
 			SlotGame.CONFIG_IsCheatingEnabled = true;
 			Started();
 
-			Assert.True(Field<bool>("bCheatsEnabled"));
-			Assert.Equal(SlotTypes.OBDEREL_5X3, Field<SlotTypes>("m_eSlotType"));
-			Assert.Equal(15, Field<SlotReel[]>("slotRRDReels").Count(r => r != null && r.GetReelLength() == 11));
-			Assert.Equal(25, Field<int>("m_iNumberOfPaylines"));
-			Assert.Equal(0.7033333f, Field<PhantomRect>("paychartNextButtonMORect").y);
+			Assert.True(Field<bool>(game, "bCheatsEnabled"));
+			Assert.Equal(SlotTypes.OBDEREL_5X3, Field<SlotTypes>(game, "m_eSlotType"));
+			Assert.Equal(15, Field<SlotReel[]>(game, "slotRRDReels").Count(r => r != null && r.GetReelLength() == 11));
+			Assert.Equal(25, Field<int>(game, "m_iNumberOfPaylines"));
+			Assert.Equal(0.7033333f, Field<PhantomRect>(game, "paychartNextButtonMORect").y);
 			// The pay rows as written: cherry's four-of pay is the wild's id, glasses' the physical reel count.
 			Assert.Equal(new[] { 0, 0, 5, 10, 50 }, Enumerable.Range(0, 5).Select(i => game.symbolPays[ReelRichDevilSlotGame.REEL_RICH_DEVIL_SYMBOL_CHERRY, i]));
 			Assert.Equal(15, game.symbolPays[ReelRichDevilSlotGame.REEL_RICH_DEVIL_SYMBOL_GLASSES, 3]);
-			Assert.Equal(1, Field<PhantomParticleSystem>("MovingFireball").m_pDef.m_iFrames);
-			Assert.Equal("CLASSIC_BIGWIN", Field<PhantomSample>("bigWinSound").m_pClip.name);
-			Assert.Equal(new[] { 2, -10, -3, -2, 4, 0 }, Field<int[]>("m_iEmeraldPrizeValue"));
+			Assert.Equal(1, Field<PhantomParticleSystem>(game, "MovingFireball").m_pDef.m_iFrames);
+			Assert.Equal("CLASSIC_BIGWIN", Field<PhantomSample>(game, "bigWinSound").m_pClip.name);
+			Assert.Equal(new[] { 2, -10, -3, -2, 4, 0 }, Field<int[]>(game, "m_iEmeraldPrizeValue"));
 
 			// Girls on the top line, diamonds on the middle, green gems on the bottom: 50 + 30 + 20.
 			long i64Won = Spin(2, 2, 2, 7, 7);
@@ -128,15 +118,15 @@ namespace Games.Tests
 
 			Spin(0, 0, 0, 5, 5);
 			Assert.Equal(ReelRichDevilSlotGame.REEL_RICH_DEVIL_BONUS_REEL_HOT, game.GetCurrentBonusID());
-			Assert.Equal(new[] { 0, 1, 2, 3 }, Field<int[]>("m_iFireballPrizeTier").OrderBy(t => t));
+			Assert.Equal(new[] { 0, 1, 2, 3 }, Field<int[]>(game, "m_iFireballPrizeTier").OrderBy(t => t));
 			long i64Credits = game.m_i64Credits;
 
 			// A fireball reveals its tier, the fireball flies to the tier's box, and the tier's gems can be picked.
 			PickTier(RUBY);
-			Assert.Equal(1f, Field<PhantomSprite[]>("m_pPrizeTierIconSprite")[RUBY].GetFadeLevel());
-			Assert.Equal(0f, Field<PhantomSprite[]>("m_pPrizeTierIconSprite")[SAPPHIRE].GetFadeLevel());
-			Assert.Equal(Field<PhantomSprite[]>("m_pPrizeTierBoxGlowSprite")[RUBY].GetMidPosition(), Field<PhantomSprite>("MovingFireballSprite").GetMidPosition());
-			Assert.Equal(1f, Field<PhantomSprite[]>("m_pPrizeTierSelectGemSprite")[RUBY].GetFadeLevel());
+			Assert.Equal(1f, Field<PhantomSprite[]>(game, "m_pPrizeTierIconSprite")[RUBY].GetFadeLevel());
+			Assert.Equal(0f, Field<PhantomSprite[]>(game, "m_pPrizeTierIconSprite")[SAPPHIRE].GetFadeLevel());
+			Assert.Equal(Field<PhantomSprite[]>(game, "m_pPrizeTierBoxGlowSprite")[RUBY].GetMidPosition(), Field<PhantomSprite>(game, "MovingFireballSprite").GetMidPosition());
+			Assert.Equal(1f, Field<PhantomSprite[]>(game, "m_pPrizeTierSelectGemSprite")[RUBY].GetFadeLevel());
 
 			// A credit prize pays value x bet per line x lines, ends the round and is paid to the credits.
 			PickGem(RUBY, 2);
@@ -155,11 +145,10 @@ namespace Games.Tests
 			PickGem(RUBY, 0, 0.1f);
 			Assert.Equal(2 * 5 * 25, BonusWin());
 			// The doubled prize shows once it is revealed, not before.
-			PhantomSprite pPrize = Field<PhantomSprite[]>("m_pBonusPrizeRubySprite")[0];
-			FieldInfo pText = typeof(PhantomSprite).GetField("m_sText", BindingFlags.Instance | BindingFlags.NonPublic);
-			Assert.Equal("125", pText.GetValue(pPrize));
+			PhantomSprite pPrize = Field<PhantomSprite[]>(game, "m_pBonusPrizeRubySprite")[0];
+			Assert.Equal("125", Field<string>(pPrize, "m_sText"));
 			Frames(6f);
-			Assert.Equal("250", pText.GetValue(pPrize));
+			Assert.Equal("250", Field<string>(pPrize, "m_sText"));
 			Assert.Equal(ReelRichDevilSlotGame.NO_BONUS, game.GetCurrentBonusID());
 
 			InBonus();
@@ -179,9 +168,9 @@ namespace Games.Tests
 			// 10 + 15 + 20, the 20 doubled by the -2 before it; the 0 pays nothing.
 			Assert.Equal((10 + 15 + 2 * 20) * 25, BonusWin());
 			Assert.Equal(ReelRichDevilSlotGame.REEL_RICH_DEVIL_BONUS_REEL_HOT, game.GetCurrentBonusID());
-			Assert.Equal(1f, Field<PhantomSprite>("m_pSelectFireballSprite").GetFadeLevel());
-			Assert.All(Field<PhantomSprite[]>("m_pFireballPickSprite"), f => Assert.Equal(23, f.GetCurrentTile()));
-			Assert.Equal(Field<PhantomSprite[]>("m_pBonusPrizeSapphireSprite")[1].GetMidPosition(), Field<PhantomSprite>("PurpleRevealerLargeSprite").GetMidPosition());
+			Assert.Equal(1f, Field<PhantomSprite>(game, "m_pSelectFireballSprite").GetFadeLevel());
+			Assert.All(Field<PhantomSprite[]>(game, "m_pFireballPickSprite"), f => Assert.Equal(23, f.GetCurrentTile()));
+			Assert.Equal(Field<PhantomSprite[]>(game, "m_pBonusPrizeSapphireSprite")[1].GetMidPosition(), Field<PhantomSprite>(game, "PurpleRevealerLargeSprite").GetMidPosition());
 
 			// A 0 then reveals its tier with no further pick, and the round ends.
 			PickTier(DIAMOND);

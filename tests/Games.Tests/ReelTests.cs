@@ -23,7 +23,7 @@ namespace Games.Tests
 
 		internal static HydraSymbol NewSymbol(int id, string sName, bool bSecondLayer = false)
 		{
-			return new HydraSymbol(new SymbolInfo(id), new PhantomSprite(new PhantomTexture(new Texture2D(8, 8) { name = sName })), bSecondLayer);
+			return new HydraSymbol(new SymbolInfo(id), PhantomTests.NewSprite(sName), bSecondLayer);
 		}
 
 		private static HydraSymbol[] NewStrip(int iLength)
@@ -144,7 +144,7 @@ namespace Games.Tests
 				PhantomRect cell = new PhantomRect(0.1f * (j % 5), 0.1f * (j / 5), 0.1f, 0.1f);
 				HydraSymbol symbol = j == 7 ? NewSymbol(1, "big", true) : NewSymbol(0, "r" + j);
 				reelSet.pListReels.Add(new UltimateFireLinkHydraStackedReel(j, new[] { symbol }, new[] { 1 }, 1, cell));
-				overlays.Add(new PhantomSprite(new PhantomTexture(new Texture2D(8, 8) { name = "o" + j })));
+				overlays.Add(PhantomTests.NewSprite("o" + j));
 			}
 			for (int i = 0; i < 8; i++)
 			{
@@ -152,8 +152,8 @@ namespace Games.Tests
 			}
 			reelSet.UpdateClips(clips);
 			reelSet.UpdateSymbolOverlay(overlays);
-			reelSet.pSprite_Underlay = new PhantomSprite(new PhantomTexture(new Texture2D(8, 8) { name = "under" }));
-			reelSet.pSprite_Overlay = new PhantomSprite(new PhantomTexture(new Texture2D(8, 8) { name = "over" }));
+			reelSet.pSprite_Underlay = PhantomTests.NewSprite("under");
+			reelSet.pSprite_Overlay = PhantomTests.NewSprite("over");
 
 			reelSet.Render();
 			Assert.Empty(Graphics.drawCalls);

@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.BrazilianBeauty;
@@ -10,6 +8,7 @@ using RENNOTIA.Foundation.Slot.Hydra.Cascading.ExplodingPays.CoolJewels;
 using RENNOTIA.Foundation.Slot.Hydra.MoneyBurst.BruceLee;
 using UnityEngine;
 using Xunit;
+using static Games.Tests.TestHelpers;
 
 namespace Games.Tests
 {
@@ -23,7 +22,7 @@ namespace Games.Tests
 			{
 				UnityEngine.Object.Destroy(go);
 			}
-			((IDictionary)typeof(SlotEventDispatcher).GetField("m_pListeners", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+			ClearSlotEventListeners();
 			Screen.width = 1920;
 			Screen.height = 1080;
 			HydraReelSlotGame.CONFIG_UsingInGameDashboard = false;
@@ -123,7 +122,7 @@ namespace Games.Tests
 			Type type = typeof(HydraInfotextManager).Assembly.GetType("RENNOTIA.Foundation.Slot.Hydra.MoneyBurst.BruceLee.BruceLeeHydraInfotextManager");
 			HydraInfotextManager manager = (HydraInfotextManager)Activator.CreateInstance(type, 3, 2);
 			manager.InitAssets(new BruceLeeHydraAssetMap(PhantomAssetBundle.LoadFromFile("BruceLee.unity3d"), 1280, 720));
-			PhantomSprite banner = (PhantomSprite)type.GetField("pSprite_Infotext", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
+			PhantomSprite banner = Field<PhantomSprite>(manager, "pSprite_Infotext");
 			List<int> tiles = new List<int>();
 			Graphics.drawCalls.Clear();
 			for (int i = 0; i < 6; i++)

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using RENNOTIA.Foundation;
 using RENNOTIA.Foundation.Slot;
 using RENNOTIA.Foundation.Slot.CrystalForest;
 using UnityEngine;
 using Xunit;
+using static Games.Tests.TestHelpers;
 
 namespace Games.Tests
 {
@@ -24,21 +24,11 @@ namespace Games.Tests
 		}
 
 		/// <summary>Crystal Forest on a GameObject as the scene puts it, one frame stepped: Awake, Start, Update.</summary>
-		private CrystalForestSlotGame Started(long i64Credits = 1000)
+		private CrystalForestSlotGame Started()
 		{
-			GameObject go = new GameObject("CrystalForest");
-			gameObjects.Add(go);
-			CrystalForestSlotGame game = go.AddComponent<CrystalForestSlotGame>();
-			game.assetBundleNames = new[] { "CrystalForest.unity3d" };
-			game.m_i64Credits = i64Credits;
-			go.SendMessage("Start");
-			go.SendMessage("Update");
+			CrystalForestSlotGame game = StartedGame<CrystalForestSlotGame>("CrystalForest", true, "CrystalForest.unity3d");
+			gameObjects.Add(game.gameObject);
 			return game;
-		}
-
-		private static T Field<T>(object o, string sName)
-		{
-			return (T)o.GetType().GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 		}
 
 		[Fact]
