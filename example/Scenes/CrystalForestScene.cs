@@ -23,20 +23,32 @@ namespace Example
 				SlotEventDispatcher.DispatchSlotEvent(new SlotEvent(SlotEventTypes.REQUEST_REPEAT_BET_EXTERNAL));
 				Host.StepFrames(1);
 				Console.WriteLine("spin " + spin + ": stops " + string.Join(" ", game.slotReels.Select(r => r.GetReelPosition())));
-				for (int spot = 1; spot <= 3; spot++)
-				{
-					Console.WriteLine("  row " + spot + ": " + string.Join(" ", game.slotReels.Select(r => r.GetReelSymbol(spot).ToString().PadLeft(2))));
-				}
-				foreach (WinningPayline line in game.GetWinningLines())
-				{
-					Console.WriteLine("  line " + (line.iPayline + 1) + ": " + line.iSymbolCount + " x symbol " + line.iSymbolID + " pays " + line.i64WinAmount);
-				}
+				PrintRows(game);
+				PrintWinningLines(game);
 				Console.WriteLine("  won " + game.GetLastWinAmount() + ", credits " + Credits(game));
 			}
 			UnityEngine.Object.Destroy(game.gameObject);
 			CrystalForestSlotGame again = Started();
 			Console.WriteLine("started again: stops " + string.Join(" ", again.slotReels.Select(r => r.GetReelPosition())));
 			UnityEngine.Object.Destroy(again.gameObject);
+		}
+
+		/// <summary>The symbols in view, a row a line.</summary>
+		internal static void PrintRows(OBDERELFiveReelSlotGame game)
+		{
+			for (int spot = 1; spot <= 3; spot++)
+			{
+				Console.WriteLine("  row " + spot + ": " + string.Join(" ", game.slotReels.Select(r => r.GetReelSymbol(spot).ToString().PadLeft(2))));
+			}
+		}
+
+		/// <summary>The lines the last spin won, with what each pays.</summary>
+		internal static void PrintWinningLines(OBDERELFiveReelSlotGame game)
+		{
+			foreach (WinningPayline line in game.GetWinningLines())
+			{
+				Console.WriteLine("  line " + (line.iPayline + 1) + ": " + line.iSymbolCount + " x symbol " + line.iSymbolID + " pays " + line.i64WinAmount);
+			}
 		}
 
 		private static CrystalForestSlotGame Started()

@@ -57,10 +57,7 @@ namespace Example
 			game.scriptedSpin = new ScriptedSpin { ReelStops = stops };
 			SlotEventDispatcher.DispatchSlotEvent(new SlotEvent(SlotEventTypes.REQUEST_REPEAT_BET_EXTERNAL));
 			Host.StepFrames(1);
-			foreach (WinningPayline line in game.GetWinningLines())
-			{
-				Console.WriteLine("  line " + (line.iPayline + 1) + ": " + line.iSymbolCount + " x symbol " + line.iSymbolID + " pays " + line.i64WinAmount);
-			}
+			CrystalForestScene.PrintWinningLines(game);
 			Console.WriteLine("  won " + game.GetLastWinAmount() + ", credits " + game.m_i64Credits);
 		}
 

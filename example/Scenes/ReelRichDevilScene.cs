@@ -30,10 +30,7 @@ namespace Example
 			game.scriptedSpin = new ScriptedSpin { ReelStops = new[] { 0, 0, 0, 5, 5 } };
 			SlotEventDispatcher.DispatchSlotEvent(new SlotEvent(SlotEventTypes.REQUEST_REPEAT_BET_EXTERNAL));
 			Host.StepFrames(1);
-			for (int spot = 1; spot <= 3; spot++)
-			{
-				Console.WriteLine("  row " + spot + ": " + string.Join(" ", game.slotReels.Select(r => r.GetReelSymbol(spot).ToString().PadLeft(2))));
-			}
+			CrystalForestScene.PrintRows(game);
 			Console.WriteLine("spin won " + game.GetLastWinAmount() + ", bonus " + game.GetCurrentBonusID() + " (" + ReelRichDevilSlotGame.GetBonusStatsName(game.GetCurrentBonusID()) + "), credits " + game.m_i64Credits);
 
 			// The player's picks: a fireball, the second gem of its tier, the next fireball, then the

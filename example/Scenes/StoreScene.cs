@@ -2,8 +2,6 @@
 // SOLMEVIO_SERVER_PORT; a signed-in player opens the store, lists its products, buys one (the billing
 // stand-in declines it) and applies a known and an unknown promo code.
 using System;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Solmevio;
 using UnityEngine;
@@ -15,10 +13,7 @@ namespace Example
 	{
 		public void Run()
 		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
+			int port = PlatformServer.Server.FreePort();
 			using (new PlatformServer.Server(port))
 			{
 				Environment.SetEnvironmentVariable(ApiHandler.SERVER_PORT_VARIABLE, port.ToString());

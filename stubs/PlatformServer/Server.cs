@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -42,6 +43,18 @@ namespace PlatformServer
 
 		private readonly HttpListener listener = new HttpListener();
 
+		/// <summary>
+		/// A port on 127.0.0.1 that nothing listens on now, for a server started in-process.
+		/// </summary>
+		public static int FreePort()
+		{
+			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+			probe.Start();
+			int free = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			return free;
+		}
+
 		public Server(int port)
 		{
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -62,16 +75,13 @@ namespace PlatformServer
 				{
 					return;
 				}
-				lock (players)
-				{
-					Answer(context);
-				}
+				Answer(context);
 			}
 		}
 
 		private void Answer(HttpListenerContext context)
 		{
-			int status = 200;
+			int status;
 			object body;
 			try
 			{

@@ -15,7 +15,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class AudioSource : Behaviour
+	public class AudioSource : Component
 	{
 		/// <summary>The name of every clip played, in order, for the host to print.</summary>
 		public static readonly List<string> played = new List<string>();

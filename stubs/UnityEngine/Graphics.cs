@@ -10,8 +10,6 @@ namespace UnityEngine
 		public Color color;
 		/// <summary>The innermost clip rect open when the call was made, if any.</summary>
 		public Rect? clip;
-
-		public override string ToString() { return string.Format("{0} {1} alpha {2:F2}{3}", texture, screenRect, color.a, clip.HasValue ? " clip " + clip.Value : ""); }
 	}
 
 	public static class Graphics

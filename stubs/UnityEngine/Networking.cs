@@ -18,8 +18,8 @@ namespace UnityEngine.Networking
 		private readonly Dictionary<string, string> headers = new Dictionary<string, string>();
 		private Task sending;
 
-		public string url;
-		public string method;
+		private string url;
+		private string method;
 		/// <summary>Seconds before the request gives up; 0 waits for ever.</summary>
 		public int timeout;
 		public UploadHandler uploadHandler;

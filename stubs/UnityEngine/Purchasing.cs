@@ -13,9 +13,9 @@ namespace UnityEngine.Purchasing
 
 	public enum PurchaseProcessingResult { Complete, Pending }
 
-	public enum PurchaseFailureReason { PurchasingUnavailable, ProductUnavailable, UserCancelled, PaymentDeclined, Unknown }
+	public enum PurchaseFailureReason { ProductUnavailable, UserCancelled, PaymentDeclined, Unknown }
 
-	public enum InitializationFailureReason { PurchasingUnavailable }
+	public enum InitializationFailureReason { }
 
 	public interface IPurchasingModule { }
 
@@ -44,12 +44,10 @@ namespace UnityEngine.Purchasing
 	public class ProductDefinition
 	{
 		public string id { get; private set; }
-		public ProductType type { get; private set; }
 
 		public ProductDefinition(string id, ProductType type)
 		{
 			this.id = id;
-			this.type = type;
 		}
 	}
 

@@ -25,8 +25,6 @@ namespace UnityEngine
 				newParent.children.Add(this);
 			}
 		}
-
-		public void SetParent(Transform newParent) { SetParent(newParent, true); }
 	}
 
 	public class RectTransform : Transform

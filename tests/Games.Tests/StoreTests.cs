@@ -25,7 +25,7 @@ namespace Games.Tests
 
 		public StoreTests()
 		{
-			port = FreePort().ToString();
+			port = PlatformServer.Server.FreePort().ToString();
 			server = new PlatformServer.Server(int.Parse(port));
 			Environment.SetEnvironmentVariable(ApiHandler.SERVER_PORT_VARIABLE, port);
 			Console.SetOut(log);
@@ -43,15 +43,6 @@ namespace Games.Tests
 			DebugManager.crashReceiptValidation = false;
 			ApiHandler.RequestTimeoutSeconds = 30;
 			PlayerInfo.Credits = 0;
-		}
-
-		private static int FreePort()
-		{
-			TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-			probe.Start();
-			int free = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop();
-			return free;
 		}
 
 		/// <summary>As after a restart of the app: the next use makes a new PurchasingManager.</summary>
