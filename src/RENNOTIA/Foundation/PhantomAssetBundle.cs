@@ -49,8 +49,8 @@ namespace RENNOTIA.Foundation
 			TexturePackerJsonModel pAtlas;
 			if (!m_pDict_JsonData.TryGetValue(sAtlas, out pAtlas))
 			{
-				TextAsset pText = (TextAsset)Load(sAtlas, typeof(TextAsset));
-				pAtlas = pText == null ? null : new TexturePackerJsonModel(pText.text, this);
+				string sText = GetText(sAtlas);
+				pAtlas = sText == null ? null : new TexturePackerJsonModel(sText, this);
 				m_pDict_JsonData[sAtlas] = pAtlas;
 			}
 			return pAtlas;
@@ -61,8 +61,17 @@ namespace RENNOTIA.Foundation
 		/// </summary>
 		public PhantomParticleSystemDef GetParticleSystemDef(string sName)
 		{
+			string sText = GetText(sName);
+			return sText == null ? null : new PhantomParticleSystemDef(sText);
+		}
+
+		/// <summary>
+		/// The text of the text asset sName; null when the bundle has none.
+		/// </summary>
+		public string GetText(string sName)
+		{
 			TextAsset pText = (TextAsset)Load(sName, typeof(TextAsset));
-			return pText == null ? null : new PhantomParticleSystemDef(pText.text);
+			return pText == null ? null : pText.text;
 		}
 	}
 }

@@ -122,8 +122,7 @@ namespace RENNOTIA.Foundation.Slot
 		/// </summary>
 		public string GetTextAssetData(string sName)
 		{
-			TextAsset pText = (TextAsset)pBundle.Load(sName, typeof(TextAsset));
-			return pText == null ? null : pText.text;
+			return pBundle.GetText(sName);
 		}
 	}
 }

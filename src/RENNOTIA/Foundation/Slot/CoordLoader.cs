@@ -28,10 +28,12 @@ namespace RENNOTIA.Foundation.Slot
 			return m_pRects[iIndex];
 		}
 
+		/// <summary>
+		/// A PhantomRect is a value, so this is a copy too.
+		/// </summary>
 		public PhantomRect GetNewRect(int iIndex)
 		{
-			PhantomRect rect = m_pRects[iIndex];
-			return new PhantomRect(rect.x, rect.y, rect.w, rect.h);
+			return GetRect(iIndex);
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace RENNOTIA.Foundation.Slot
 		/// <summary>
 		/// The math of pBundle, its text asset "Math".
 		/// </summary>
-		public MathLoader(PhantomAssetBundle pBundle) : this(((UnityEngine.TextAsset)pBundle.Load("Math", typeof(UnityEngine.TextAsset))).text)
+		public MathLoader(PhantomAssetBundle pBundle) : this(pBundle.GetText("Math"))
 		{
 		}
 

@@ -222,8 +222,7 @@ namespace RENNOTIA.Foundation.Slot
 		/// </summary>
 		public void InitPaylineRenderer()
 		{
-			TextAsset pText = (TextAsset)m_pMainBundle.Load( "Paylines", typeof( TextAsset ) );
-			m_iPaylines = new PaylineConfigData( pText.text ).m_pPaylines;
+			m_iPaylines = new PaylineConfigData( m_pMainBundle.GetText( "Paylines" ) ).m_pPaylines;
 		}
 
 		/// <summary>

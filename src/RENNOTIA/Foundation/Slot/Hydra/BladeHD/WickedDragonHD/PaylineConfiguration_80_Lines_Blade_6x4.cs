@@ -1,15 +1,11 @@
 namespace RENNOTIA.Foundation.Slot.Hydra.BladeHD.WickedDragonHD
 {
 	/// <summary>
-	/// The 80 win lines of the six-reel, four-row layout, rows 1 to 4 from the top, all drawn in
-	/// white unless a game gives its own palette.
+	/// The 80 win lines of the six-reel, four-row layout, rows 1 to 4 from the top; each game gives
+	/// its own palette.
 	/// </summary>
-	public class PaylineConfiguration_80_Lines_Blade_6x4 : PaylineConfiguration
+	public abstract class PaylineConfiguration_80_Lines_Blade_6x4 : PaylineConfiguration
 	{
-		public PaylineConfiguration_80_Lines_Blade_6x4()
-		{
-		}
-
 		protected override void SetPaylineShapes()
 		{
 			paylines = new int[80][];
@@ -93,15 +89,6 @@ namespace RENNOTIA.Foundation.Slot.Hydra.BladeHD.WickedDragonHD
 			paylines[77] = new int[] { 2, 1, 2, 1, 2, 2 };
 			paylines[78] = new int[] { 2, 1, 2, 2, 1, 2 };
 			paylines[79] = new int[] { 2, 1, 2, 2, 3, 2 };
-		}
-
-		protected override void SetPaylineColors()
-		{
-			paylineColors = new PhantomColor[80];
-			for (int i = 0; i < paylineColors.Length; i++)
-			{
-				paylineColors[i] = new PhantomColor(1f, 1f, 1f, 1f);
-			}
 		}
 	}
 }
