@@ -93,6 +93,7 @@ public class AssetTests
 		Assert.Equal(3, m.pParticles_RedChaser.Length);
 		Assert.NotSame(m.pParticles_RedChaser[0], m.pParticles_RedChaser[1]);
 		Assert.NotNull(m.pAEComp_ReelFrames[1]);
+		Assert.NotNull(m.pAnims_FGSymbolsPaying[9]);
 	}
 
 	[Fact]
@@ -141,6 +142,7 @@ public class AssetTests
 		Frame(pBundle, "MarkerA_20", m.pTileMap_MarkerA.GetFrame(19));
 		Frame(pBundle, "WhiteMarkerLock_10", m.pTileMap_StaticLockedMarkers.GetFrame(1));
 		Frame(pBundle, "FGLadyRobinHoodSymbol_01", m.pTileMap_FreeStaticSymbols.GetFrame(1));
+		Tile(pBundle, "BonusSymbol", m.pAnims_Main[12]);
 		Assert.Equal(19, m.pAnims_MarkerA.m_iEndTile);
 		Assert.NotNull(m.coordLoader_LRH);
 	}

@@ -159,6 +159,22 @@ namespace Games.Tests
 		}
 
 		[Fact]
+		public void ADoublerBeforeAZeroDoublesOnlyTheFirstPrizeItReveals()
+		{
+			InBonus();
+			PickTier(EMERALD);
+			PickGem(EMERALD, 3);
+			PickGem(EMERALD, 5);
+			Assert.Equal((2 * 2 + 4) * 25, BonusWin());
+
+			InBonus();
+			PickTier(RUBY);
+			PickGem(RUBY, 3);
+			PickGem(RUBY, 5);
+			Assert.Equal((2 * 5 + 8 + 10) * 25, BonusWin());
+		}
+
+		[Fact]
 		public void MinusTenRevealsTheTierAndReturnsToTheFireballs()
 		{
 			InBonus();

@@ -370,9 +370,9 @@ public class CrystalForestSlotGame : OBDERELFiveReelSlotGame {
             }
             bool flag2 = usingJPSCFormat;
             if (flag2) {
-                paychartPrevButtonMORect = new PhantomRect(0.3453125f, 0.7633333f, 0.075f, 0.6111111f);
-                paychartReturnButtonMORect = new PhantomRect(0.4421875f, 0.75916666f, 0.11484375f, 0.6666667f);
-                paychartNextButtonMORect = new PhantomRect(0.57890624f, 0.7633333f, 0.075f, 0.6111111f);
+                paychartPrevButtonMORect = new PhantomRect(0.3453125f, 0.7633333f, 0.075f, 0.06111111f);
+                paychartReturnButtonMORect = new PhantomRect(0.4421875f, 0.75916666f, 0.11484375f, 0.06666667f);
+                paychartNextButtonMORect = new PhantomRect(0.57890624f, 0.7633333f, 0.075f, 0.06111111f);
             } else {
                 paychartPrevButtonMORect = new PhantomRect(0.2734375f, 0.76944447f, 0.14453125f, 0.07083333f);
                 paychartReturnButtonMORect = new PhantomRect(0.4453125f, 0.7361111f, 0.125f, 0.10972222f);
@@ -853,7 +853,7 @@ public class CrystalForestSlotGame : OBDERELFiveReelSlotGame {
       m_pMeterFontScaledHORZ.AddCharacter(' ', new PhantomRect(0.039000F, 0.0f, 0.003300F, 1.0F));  // 9
       m_pMeterFontScaledHORZ.AddCharacter(' ', new PhantomRect(0.042300F, 0.0f, 0.003300F, 1.0F));  // 10
       m_pMeterFontScaledHORZ.AddCharacter(',', new PhantomRect(0.045500F, 0.0f, 0.006500F, 1.0F));  // 11
-      m_pMeterFontScaledHORZ.AddCharacter('.', new PhantomRect(0.052000F, 0.0f, 0.009000F, 1.0F));  // 12
+      m_pMeterFontScaledHORZ.AddCharacter('.', new PhantomRect(0.052000F, 0.0f, 0.003300F, 1.0F));  // 12
       m_pMeterFontScaledHORZ.AddCharacter('/', new PhantomRect(0.055300F, 0.0f, 0.006500F, 1.0F));  // 13
       m_pMeterFontScaledHORZ.AddCharacter('/', new PhantomRect(0.061800F, 0.0f, 0.009800F, 1.0F));  // 14
       // Digits sit in ten equal 0.013 cells from 0.0715 to 0.2016. That gives the meter a fixed
@@ -981,7 +981,7 @@ public class CrystalForestSlotGame : OBDERELFiveReelSlotGame {
       m_pCrystalForestMessageFont.AddCharacter('$', new PhantomRect(0.051900F, 0.000000F, 0.017700F, 1.000000F));  // 4
       m_pCrystalForestMessageFont.AddCharacter('%', new PhantomRect(0.069600F, 0.000000F, 0.024300F, 1.000000F));  // 5
       m_pCrystalForestMessageFont.AddCharacter('&', new PhantomRect(0.093900F, 0.000000F, 0.022100F, 1.000000F));  // 6
-      m_pCrystalForestMessageFont.AddCharacter('*', new PhantomRect(0.116000F, 0.000000F, 0.008800F, 1.000000F));  // 7
+      m_pCrystalForestMessageFont.AddCharacter('\'', new PhantomRect(0.116000F, 0.000000F, 0.008800F, 1.000000F));  // 7
       m_pCrystalForestMessageFont.AddCharacter('(', new PhantomRect(0.124900F, 0.000000F, 0.011000F, 1.000000F));  // 8
       m_pCrystalForestMessageFont.AddCharacter(')', new PhantomRect(0.135900F, 0.000000F, 0.011000F, 1.000000F));  // 9
       m_pCrystalForestMessageFont.AddCharacter('*', new PhantomRect(0.147000F, 0.000000F, 0.013300F, 1.000000F));  // 10

@@ -1138,6 +1138,7 @@ namespace RENNOTIA.Foundation.Slot.ReelRichesDevil
                                                         this.m_i64BonusWinAmount += this.m_iEmeraldPrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                         if (doubleNext || this.m_bDoingBonusDoublePick)
                                                         {
+                                                            this.m_bDoingBonusDoublePick = false;
                                                             this.m_i64BonusWinAmount += this.m_iEmeraldPrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                             this.m_pBonusPrizeEmeraldSprite[other].QueueChangeText(revealTime + 1125f, PhantomSlotUtil.GetCreditsString((long)(int)(this.m_iEmeraldPrizeValue[other] * 2f * (float)this.m_iBetPerLine * (float)this.m_iPaylinesBetCount), this.m_eCurrentDenomination, !SlotGame.CONFIG_usingCredits, false, SlotGame.CONFIG_usingCredits, this.m_iBetPerLine));
                                                         }
@@ -1316,6 +1317,7 @@ namespace RENNOTIA.Foundation.Slot.ReelRichesDevil
                                                         this.m_i64BonusWinAmount += this.m_iRubyPrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                         if (doubleNext || this.m_bDoingBonusDoublePick)
                                                         {
+                                                            this.m_bDoingBonusDoublePick = false;
                                                             this.m_i64BonusWinAmount += this.m_iRubyPrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                             this.m_pBonusPrizeRubySprite[other].QueueChangeText(revealTime + 1125f, PhantomSlotUtil.GetCreditsString(this.m_iRubyPrizeValue[other] * 2 * this.m_iBetPerLine * this.m_iPaylinesBetCount, this.m_eCurrentDenomination, !SlotGame.CONFIG_usingCredits, false, SlotGame.CONFIG_usingCredits, this.m_iBetPerLine));
                                                         }
@@ -1475,6 +1477,7 @@ namespace RENNOTIA.Foundation.Slot.ReelRichesDevil
                                                         this.m_i64BonusWinAmount += this.m_iSapphirePrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                         if (doubleNext || this.m_bDoingBonusDoublePick)
                                                         {
+                                                            this.m_bDoingBonusDoublePick = false;
                                                             this.m_i64BonusWinAmount += this.m_iSapphirePrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                             this.m_pBonusPrizeSapphireSprite[other].QueueChangeText(revealTime + 1125f, PhantomSlotUtil.GetCreditsString(this.m_iSapphirePrizeValue[other] * 2 * this.m_iBetPerLine * this.m_iPaylinesBetCount, this.m_eCurrentDenomination, !SlotGame.CONFIG_usingCredits, false, SlotGame.CONFIG_usingCredits, this.m_iBetPerLine));
                                                         }
@@ -1630,6 +1633,7 @@ namespace RENNOTIA.Foundation.Slot.ReelRichesDevil
                                                         this.m_i64BonusWinAmount += this.m_iDiamondPrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                         if (doubleNext || this.m_bDoingBonusDoublePick)
                                                         {
+                                                            this.m_bDoingBonusDoublePick = false;
                                                             this.m_i64BonusWinAmount += this.m_iDiamondPrizeValue[other] * this.m_iBetPerLine * this.m_iPaylinesBetCount;
                                                             this.m_pBonusPrizeDiamondSprite[other].QueueChangeText(revealTime + 1125f, PhantomSlotUtil.GetCreditsString(this.m_iDiamondPrizeValue[other] * 2 * this.m_iBetPerLine * this.m_iPaylinesBetCount, this.m_eCurrentDenomination, !SlotGame.CONFIG_usingCredits, false, SlotGame.CONFIG_usingCredits, this.m_iBetPerLine));
                                                         }

@@ -354,7 +354,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.QuickHitPlatinumHD
 			pAEComp_BonusSymbol = GetAeComposition("BonusSymbolAECompData");
 			pAEComp_DoubleSevenSymbol = GetAeComposition("DoubleSevenSymbolAECompData");
 			pAEComp_FGBonusSymbol = GetAeComposition("FGBonusSymbolAECompData");
-			pAEComp_FGLogoSymbol = GetAeComposition("FGLogoSymbolAEAECompData");
+			pAEComp_FGLogoSymbol = GetAeComposition("FGLogoSymbolAECompData");
 			pAEComp_FGSevenSymbol = GetAeComposition("FGSevenSymbolAECompData");
 			pAEComp_TripleSevenSymbol = GetAeComposition("TripleSevenSymbolAECompData");
 			pAEComp_LogoSymbol = GetAeComposition("LogoSymbolAECompData");

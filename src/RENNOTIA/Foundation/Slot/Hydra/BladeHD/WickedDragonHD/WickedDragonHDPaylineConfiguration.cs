@@ -61,7 +61,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.BladeHD.WickedDragonHD
                     new PhantomColor(0.30980393f, 0.96862745f, 0.2f, 1.0f),
                     new PhantomColor(0.36078432f, 0.9647059f, 0.18431373f, 1.0f),
                     new PhantomColor(0.42352942f, 0.95686275f, 0.16862746f, 1.0f),
-                    new PhantomColor(0.7137255f, 0.9607843f, 0.15686275f, 1.0f),
+                    new PhantomColor(0.5137255f, 0.9607843f, 0.15686275f, 1.0f),
                     new PhantomColor(0.5882353f, 0.9411765f, 0.1254902f, 1.0f),
                     new PhantomColor(0.6509804f, 0.9372549f, 0.10980392f, 1.0f),
                     new PhantomColor(0.70980394f, 0.92941177f, 0.09411765f, 1.0f),

@@ -130,8 +130,8 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.BettyBoopFortuneTeller
 		/// </summary>
 		public const int COLOR_GREEN = 0;
 		public const int COLOR_YELLOW = 1;
-		public const int COLOR_BLUE = 2;
-		public const int COLOR_RED = 3;
+		public const int COLOR_BLUE = 3;
+		public const int COLOR_RED = 2;
 		public const int COLOR_PURPLE = 4;
 
 		/// <summary>
@@ -262,7 +262,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.BettyBoopFortuneTeller
 		/// <summary>
 		/// Result slots come in rows of five: green, yellow, red, blue, purple. Row 03 comes first.
 		/// A slot is COORDS_HCResultsGreen03 + 5 * (3 - row) + COLOR_*. For example, row 01 blue is
-		/// 49 + 10 + 2 = 61.
+		/// 49 + 10 + 3 = 62.
 		/// </summary>
 		public const int COORDS_HCResultsGreen03 = 49;
 		public const int COORDS_HCResultsYellow03 = 50;
@@ -330,7 +330,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.BettyBoopFortuneTeller
 		public const int LAYERS_Backgrounds_HealingCrystalsReelFrame_Match3toWinText = 34;
 		/// <summary>
 		/// Rows here rise from 1, unlike the coordinate slots. Layer for row r and colour c is 35 +
-		/// 5 * (r - 1) + COLOR_*. For example, Red2 is 35 + 5 + 3 = 43.
+		/// 5 * (r - 1) + COLOR_*. For example, Red2 is 35 + 5 + 2 = 42.
 		/// </summary>
 		public const int LAYERS_Backgrounds_HealingCrystalsReelFrame_CrystalResults_Green1 = 35;
 		public const int LAYERS_Backgrounds_HealingCrystalsReelFrame_CrystalResults_Yellow1 = 36;
@@ -461,7 +461,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.BettyBoopFortuneTeller
 		public const int LAYERS_UChoose_RightChosen_ATTACH_UChooseLeftDescriptText = 17;
 		public const int LAYERS_UChoose_RightChosen_UChoosePanelGlow_Right = 19;
 		public const int LAYERS_UChoose_RightChosen_ATTACH_UChooseRightPanel = 20;
-		public const int LAYERS_UChoose_RightChosen_UChooseHighlightColor_Right = 11;
+		public const int LAYERS_UChoose_RightChosen_UChooseHighlightColor_Right = 21;
 		public const int LAYERS_UChoose_RightChosen_ATTACH_UChooseRightDescriptText = 26;
 		public const int LAYERS_UChoose_RightChosen_ArrowColor_Right1 = 28;
 		public const int LAYERS_UChoose_RightChosen_ArrowColor_Right2 = 29;

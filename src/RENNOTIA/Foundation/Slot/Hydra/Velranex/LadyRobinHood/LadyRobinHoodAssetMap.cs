@@ -293,7 +293,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.LadyRobinHood
       // Entries 11 and 12 pass no second map and 0 as the fifth argument, where the animated
       // entries 0 to 10 pass their own map twice and 14.
       pAnims_Main[11] = new AnimatingTileMap(pTileMap_BonusSymbol, (PhantomTileMap)null, 0, 0, 0, 8f);
-      pAnims_Main[12] = new AnimatingTileMap(pTileMap_MainStaticSymbols, (PhantomTileMap)null, 12, 0, 0, 8f);
+      pAnims_Main[12] = new AnimatingTileMap(pTileMap_MainStaticSymbols, (PhantomTileMap)null, 11, 0, 0, 8f);
 
       // bonus symbol animations
       pAnims_Free = new AnimatingTileMap[13];

@@ -501,7 +501,7 @@ namespace RENNOTIA.Foundation.Slot.Hydra.Velranex.MonopolyMillionaire
 		public const int LAYERS_Tally_Screen_Intro_B_ATTACH_BG_JP_Font_C_14 = 14;
 		public const int LAYERS_Tally_Screen_Intro_B_ATTACH_BG_JP_Font_B_15 = 15;
 		public const int LAYERS_EC_BNS_PressToStart_ATTACH_DiamondParticles_0 = 0;
-		public const int LAYERS_EC_BNS_Sym_Bulb_Land_ATTACH_EC_BNS_Sym_Bulb_Off_Font_1 = 2;
+		public const int LAYERS_EC_BNS_Sym_Bulb_Land_ATTACH_EC_BNS_Sym_Bulb_Off_Font_1 = 1;
 		public const int LAYERS_EC_BNS_Sym_Bulb_On_ATTACH_Font_2 = 2;
 		public const int LAYERS_EC_BNS_Sym_Plus_FGs_ATTACH_EC_BNS_Sym_Plus_FGsEFX_1 = 1;
 		public const int LAYERS_EC_BNS_Sym_Plus_FGs_EC_BNS_Sym_Plus_FGs_BKG_0 = 0;
